@@ -403,10 +403,10 @@ namespace Secretary {
         }
         
         internal object GetWinnerId(DataRow battle){
-            if ((int)battle[this.BattleStatusColumnName] == (int)BattleStatus.Red)
+            if ((int)battle[this.BattleStatusColumnName] == (int)BattleStatus.WinRed)
                 return battle[this.BattleRedColumnName];
             
-            if ((int)battle[this.BattleStatusColumnName] == (int)BattleStatus.Blue)
+            if ((int)battle[this.BattleStatusColumnName] == (int)BattleStatus.WinBlue)
                 return battle[this.BattleBlueColumnName];
 
             return null;

@@ -93,7 +93,7 @@ namespace Secretary {
         private void JerebCategs(FightersDataSet.КатегорииRow[] categs) {
             foreach (FightersDataSet.КатегорииRow categ in categs) {
                 if (categ.GetChildRows(this.relationFK_Категории_Бои).Length == 0) {
-                    this.Jereb(categ, this.Соревнования.Compet.ТипыЖеребRow, categ.ВесRow.КвалификацияRow.ТриМеста);
+                    Jereb(categ, this.Соревнования.Compet.ТипыЖеребRow, categ.ВесRow.КвалификацияRow.ТриМеста);
                 }
             }
             this.UpdateStatisticSparring();
@@ -105,7 +105,7 @@ namespace Secretary {
         private void JerebCategs(FightersDataSet.КатегорииТRow[] categs) {
             foreach (FightersDataSet.КатегорииТRow categ in categs) {
                 if (categ.GetChildRows(this.relationFK_КатегорииТ_БоиТ).Length == 0) {
-                    this.Jereb(categ, this.Соревнования.Compet.ТипыЖеребRow, categ.КвалификацияТRow.ТриМеста);
+                    Jereb(categ, this.Соревнования.Compet.ТипыЖеребRow, categ.КвалификацияТRow.ТриМеста);
                 }
             }
             this.UpdateStatisticTul();

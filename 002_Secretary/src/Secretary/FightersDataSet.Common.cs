@@ -267,9 +267,9 @@ namespace Secretary
                 if (!RequestJereb(categ))
                     return false;
                 // For patterns the draw sits on the rank bracket row.
-                if (IsJereb(categ.КвалификацияТRow) && JerebSparringClearing != null)
+                if (IsJereb(categ.КвалификацияТRow) && JerebTulClearing != null)
                 {
-                    JerebSparringClearing(this, categ.Название, ref dr);
+                    JerebTulClearing(this, categ.Название, ref dr);
                     if (dr != System.Windows.Forms.DialogResult.OK)
                         return false;
                 }
@@ -403,7 +403,7 @@ namespace Secretary
         /// </summary>
         internal static String GetGenderAliase(int gender_r, int age_r)
         {
-            if (gender_r == (int)Участники.GenderEnum.Мужской)
+            if (gender_r == (int)УчастникиDataTable.GenderEnum.Мужской)
             {
                 if (age_r < 11)
                     return "мальчики";
@@ -416,7 +416,7 @@ namespace Secretary
                 else
                     return "мужчины ветераны";
             }
-            else if (gender_r == (int)Участники.GenderEnum.Женский)
+            else if (gender_r == (int)УчастникиDataTable.GenderEnum.Женский)
             {
                 if (age_r < 11)
                     return "девочки";

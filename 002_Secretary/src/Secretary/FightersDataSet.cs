@@ -454,7 +454,7 @@ namespace Secretary
         bool RequestJereb(КатегорииRow categ) {
             БоиRow[] battles = (БоиRow[])categ.GetChildRows(relationFK_Категории_Бои);
             if (battles.Length > 0) {
-                if (battles.Where(q => q.Статус != BattleStatus.Waiting).Count() > 0) {
+                if (battles.Where(q => q.Статус != BattleStatus.Other).Count() > 0) {
                     // BattleDeleting tells subscribers which category blocked the change. The
                     // change is refused even when nobody listens.
                     if (BattleDeleting != null) {
@@ -469,7 +469,7 @@ namespace Secretary
         bool RequestJereb(КатегорииТRow categ) {
             БоиТRow[] battles = (БоиТRow[])categ.GetChildRows(relationFK_КатегорииТ_БоиТ);
             if (battles.Length > 0) {
-                if (battles.Where(q => q.Статус != BattleStatus.Waiting).Count() > 0) {
+                if (battles.Where(q => q.Статус != BattleStatus.Other).Count() > 0) {
                     if (BattleDeleting != null) {
                         BattleDeleting(this, categ);
                     }
@@ -589,8 +589,8 @@ namespace Secretary
                     return;
                 }
                 if (IsJereb(categ.КвалификацияТRow)) {
-                    if (JerebSparringClearing != null) {
-                        JerebSparringClearing(this, categ.Название, ref dr);
+                    if (JerebTulClearing != null) {
+                        JerebTulClearing(this, categ.Название, ref dr);
                         if (cancel = dr != System.Windows.Forms.DialogResult.OK) {
                             return;
                         }

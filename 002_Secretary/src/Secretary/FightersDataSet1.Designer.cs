@@ -193,7 +193,7 @@ namespace Secretary {
             if ((e.Action & System.Data.DataRowAction.Change) != 0)
             {
                 БоиRow[] brs = (БоиRow[])e.Row.КатегорииRow.GetChildRows(this.relationFK_Категории_Бои);
-                if (brs.Count(q => q.Статус != Status.NotConducted) == brs.Length)//ВСЕ бои уже проведены
+                if (brs.Count(q => q.Статус != BattleStatus.Other) == brs.Length)//ВСЕ бои уже проведены
                 {
                     if (!e.Row.КатегорииRow.Завершено)
                     {
@@ -217,7 +217,7 @@ namespace Secretary {
             if ((e.Action & System.Data.DataRowAction.Change) != 0)
             {
                 БоиТRow[] brs = (БоиТRow[])e.Row.КатегорииТRow.GetChildRows(this.relationFK_КатегорииТ_БоиТ);
-                if (brs.Count(q => q.Статус != Status.NotConducted) == brs.Length)//ВСЕ бои уже проведены
+                if (brs.Count(q => q.Статус != BattleStatus.Other) == brs.Length)//ВСЕ бои уже проведены
                 {
                     if (!e.Row.КатегорииТRow.Завершено)
                     {

@@ -1,4 +1,3 @@
-using Secretary.Dialog;
 using System.Windows.Forms;
 
 namespace Secretary {

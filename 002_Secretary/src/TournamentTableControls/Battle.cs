@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Secretary;
 using Secretary.Tournament;
-using Secretary.FightersDataSetTableAdapters;
 using System.Linq;
 using static Secretary.FightersDataSet;
 
@@ -79,10 +78,10 @@ namespace TournamentTableControls
             _battleRow = battle;
 
             FightersDataSet set = (FightersDataSet)battle.Table.DataSet;
-            bsBattle.BeginInit();
+            ((ISupportInitialize)bsBattle).BeginInit();
             bsBattle.DataSource = set;
             bsBattle.DataMember = battle.Table.TableName;
-            bsBattle.EndInit();
+            ((ISupportInitialize)bsBattle).EndInit();
             // Setting the filter after EndInit makes Current land on this row, which raises
             // CurrentChanged and fills the fighter panels.
             bsBattle.Filter = $"{battle.Table.PrimaryKey[0].ColumnName}={battle[battle.Table.PrimaryKey[0]]}";
@@ -146,9 +145,9 @@ namespace TournamentTableControls
         }
 
         /// <summary>
-        /// A result may be set or cancelled only while the next bout is still undecided and both
-        /// feeder bouts, if any, are decided. This keeps results from changing under later rounds
-        /// and keeps empty slots from advancing.
+        /// A result may be set or cancelled only while the next bout, and for a semifinal the extra
+        /// bout, is still undecided and both feeder bouts, if any, are decided. This keeps results
+        /// from changing under later rounds and keeps empty slots from advancing.
         /// </summary>
         public bool CanSetCancelWinner()
         {
@@ -170,6 +169,12 @@ namespace TournamentTableControls
                 {
                     return false;
                 }
+            }
+
+            int selExtra = grid.IsHalfFinal3Pos(selPos) || grid.IsHalfFinal4Pos(selPos) ? grid.GetExtraPos() : -1;
+            if (selExtra >= 0 && (int)categBattles[selExtra][set.BattleStatusColumnName] != (int)BattleStatus.Other)
+            {
+                return false;
             }
 
             int selPrevRed = grid.GetPrevPosRed(selPos);

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Secretary.FightersDataSetTableAdapters;
 using System.Data;
 
 namespace TournamentTableControls

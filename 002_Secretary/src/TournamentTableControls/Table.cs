@@ -54,10 +54,10 @@ namespace TournamentTableControls
         /// </summary>
         public void Init(DataRow categ)
         {
-            bsCateg.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)bsCateg).BeginInit();
             bsCateg.DataSource = categ.Table.DataSet;
             bsCateg.DataMember = categ.Table.TableName;
-            bsCateg.EndInit();
+            ((System.ComponentModel.ISupportInitialize)bsCateg).EndInit();
             bsCateg.Filter = $"{categ.Table.PrimaryKey[0].ColumnName}={categ[categ.Table.PrimaryKey[0]]}";
         }
 

@@ -1,0 +1,151 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Secretary;
+using Xunit;
+
+public class DialogTests
+{
+    static FightersDataSet NewDataSet()
+    {
+        var ds = new FightersDataSet();
+        ((ISupportInitialize)ds).BeginInit();
+        ((ISupportInitialize)ds).EndInit();
+        ds.LoadDefault(new DateTime(2020, 5, 1));
+        return ds;
+    }
+
+    static FightersDataSet.РегионыRow AddRegion(FightersDataSet ds, string name)
+    {
+        var region = ds.Регионы.NewРегионыRow();
+        region.Название = name;
+        ds.Регионы.AddРегионыRow(region);
+        return region;
+    }
+
+    static FightersDataSet.КлубыRow AddClub(FightersDataSet ds)
+    {
+        var club = ds.Клубы.NewКлубыRow();
+        club.Клуб = "Клуб";
+        club.Регион = AddRegion(ds, "Регион").id;
+        ds.Клубы.AddКлубыRow(club);
+        return club;
+    }
+
+    static T Find<T>(Form dlg, string name) where T : Control
+    {
+        return (T)dlg.Controls.Find(name, true).Single();
+    }
+
+    static ErrorProvider Errors(Form dlg)
+    {
+        return (ErrorProvider)typeof(DialogContainer).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
+    }
+
+    // Fills a new fighter's fields so that his entered values fall exactly into categ.
+    static void EnterFighter(FighterDialog dlg, FightersDataSet ds, FightersDataSet.КлубыRow club, FightersDataSet.КатегорииRow categ, ushort weight)
+    {
+        var qualif = categ.ВесRow.КвалификацияRow;
+        var age = qualif.ВозрастRow;
+        Find<TextBox>(dlg, "tbF").Text = "Иванов";
+        Find<TextBox>(dlg, "tbI").Text = "Иван";
+        Find<ComboBox>(dlg, "cbGender").SelectedValue = age.Пол;
+        var dtp = Find<DateTimePicker>(dlg, "dtpFighter");
+        dtp.Value = ds.Соревнования.Compet.Дата.AddYears(-age.Макс);
+        dtp.Checked = true;
+        Find<ComboBox>(dlg, "cbQualif").SelectedValue = qualif.Макс;
+        Find<TextBox>(dlg, "tbWeight").Text = weight.ToString();
+        Find<ComboBox>(dlg, "cbClub").SelectedValue = club.id;
+        Find<CheckBox>(dlg, "chbSparring").Checked = true;
+    }
+
+    static FightersDataSet.УчастникиRow AddFighterThroughDialog(FightersDataSet ds, FightersDataSet.КлубыRow club, FightersDataSet.КатегорииRow categ)
+    {
+        using (var dlg = new FighterDialog(new BindingSource { DataSource = ds }, null))
+        {
+            dlg.Show();
+            EnterFighter(dlg, ds, club, categ, categ.ВесRow.Макс);
+            dlg.AcceptButton.PerformClick();
+            Assert.False(dlg.Visible);
+        }
+        return ds.Участники.Last();
+    }
+
+    [Fact]
+    public void FighterDialogAddsFighterIntoHisCategory()
+    {
+        var ds = NewDataSet();
+        var club = AddClub(ds);
+        var categ = ds.Категории.First();
+        var f = AddFighterThroughDialog(ds, club, categ);
+        Assert.Equal(categ.ВесRow.КвалификацияRow.ВозрастRow.Макс, f.Возр);
+        Assert.Same(categ, ds.GetCurrentCategSparring(f));
+        Assert.Equal(1, categ.Количество);
+    }
+
+    [Fact]
+    public void RegionDialogRefusesExistingName()
+    {
+        var ds = NewDataSet();
+        AddRegion(ds, "Москва");
+        using (var dlg = new RegionDialog(new BindingSource { DataSource = ds }, null))
+        {
+            dlg.Show();
+            var tb = Find<TextBox>(dlg, "tbRegion");
+            tb.Text = "Москва";
+            dlg.AcceptButton.PerformClick();
+            Assert.True(dlg.Visible);
+            Assert.Equal("Значение должно быть уникальным.", Errors(dlg).GetError(tb));
+            dlg.Close();
+        }
+        Assert.Equal(1, ds.Регионы.Rows.Count);
+    }
+
+    // Moving a fighter out of a category whose bout has a result is refused by the data set; the
+    // dialog stays open with the reason, and the fighter keeps his data.
+    [Fact]
+    public void RefusedChangeKeepsDialogOpen()
+    {
+        var ds = NewDataSet();
+        var club = AddClub(ds);
+        var categ = ds.Категории.First();
+        var f = AddFighterThroughDialog(ds, club, categ);
+        AddFighterThroughDialog(ds, club, categ);
+        var battle = (FightersDataSet.БоиRow)categ.GetChildRows("FK_Категории_Бои").First();
+        battle.Статус = BattleStatus.WinRed;
+        using (var dlg = new FighterDialog(new BindingSource { DataSource = ds }, f))
+        {
+            dlg.Show();
+            Find<TextBox>(dlg, "tbWeight").Text = (categ.ВесRow.Макс + 1).ToString();
+            dlg.AcceptButton.PerformClick();
+            Assert.True(dlg.Visible);
+            Assert.NotEqual("", Errors(dlg).GetError(Find<Button>(dlg, "bOK")));
+            dlg.Close();
+        }
+        Assert.Equal(categ.ВесRow.Макс, f.Вес);
+        Assert.Same(categ, ds.GetCurrentCategSparring(f));
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void CancelLeavesDataUnchanged(bool isNew)
+    {
+        var ds = NewDataSet();
+        var region = AddRegion(ds, "Москва");
+        ds.AcceptChanges();
+        using (var dlg = new RegionDialog(new BindingSource { DataSource = ds }, isNew ? null : region))
+        {
+            dlg.Show();
+            Find<TextBox>(dlg, "tbRegion").Text = "Тверь";
+            dlg.ValidateChildren();
+            dlg.CancelButton.PerformClick();
+            dlg.Close();
+        }
+        Assert.Equal("Москва", ds.Регионы.Single().Название);
+        Assert.Null(ds.GetChanges());
+    }
+}
