@@ -233,6 +233,12 @@ namespace PrinterLib
             float factor = (float)size.Width / e.PageSettings.PaperSize.Width;
             float f_h = (float)size.Height / e.PageSettings.PaperSize.Height;
             factor = factor > f_h ? factor : f_h;
+            // Mono draws printed text in points whatever the page unit, and keeps the page's Graphics
+            // for the next page: hundredths of an inch are made of points scaled by 0.72, which
+            // scales the fonts too, so they are enlarged by as much.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            e.Graphics.ResetTransform();
+            e.Graphics.ScaleTransform(0.72f, 0.72f);
             
             if (diploma1.BackgroundImage != null)
             {
@@ -261,7 +267,7 @@ namespace PrinterLib
                 float widthBound = (int)Math.Round(captionSizes[i].Width / factor);
                 float heightBound = (int)Math.Round(captionSizes[i].Height / factor);
                 e.Graphics.DrawString(captionValues[i], 
-                    new Font(captionFonts[i].Name, captionFonts[i].SizeInPoints / factor, captionFonts[i].Style), 
+                    new Font(captionFonts[i].Name, captionFonts[i].SizeInPoints / factor / 0.72f, captionFonts[i].Style), 
                     new SolidBrush(Color.Black), new Rectangle(pt, new SizeF(widthBound, heightBound).ToSize()), sf);
             }
             // In combined mode one call prints one page and the next row; HasMorePages stays true

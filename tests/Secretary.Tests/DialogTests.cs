@@ -45,29 +45,24 @@ public class DialogTests
         return (ErrorProvider)typeof(DialogContainer).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
     }
 
-    // Fills a new fighter's fields so that his entered values fall exactly into categ.
-    static void EnterFighter(FighterDialog dlg, FightersDataSet ds, FightersDataSet.КлубыRow club, FightersDataSet.КатегорииRow categ, ushort weight)
+    // Enters a new fighter whose entered values fall exactly into categ.
+    static FightersDataSet.УчастникиRow AddFighterThroughDialog(FightersDataSet ds, FightersDataSet.КлубыRow club, FightersDataSet.КатегорииRow categ)
     {
         var qualif = categ.ВесRow.КвалификацияRow;
         var age = qualif.ВозрастRow;
-        Find<TextBox>(dlg, "tbF").Text = "Иванов";
-        Find<TextBox>(dlg, "tbI").Text = "Иван";
-        Find<ComboBox>(dlg, "cbGender").SelectedValue = age.Пол;
-        var dtp = Find<DateTimePicker>(dlg, "dtpFighter");
-        dtp.Value = ds.Соревнования.Compet.Дата.AddYears(-age.Макс);
-        dtp.Checked = true;
-        Find<ComboBox>(dlg, "cbQualif").SelectedValue = qualif.Макс;
-        Find<TextBox>(dlg, "tbWeight").Text = weight.ToString();
-        Find<ComboBox>(dlg, "cbClub").SelectedValue = club.id;
-        Find<CheckBox>(dlg, "chbSparring").Checked = true;
-    }
-
-    static FightersDataSet.УчастникиRow AddFighterThroughDialog(FightersDataSet ds, FightersDataSet.КлубыRow club, FightersDataSet.КатегорииRow categ)
-    {
         using (var dlg = new FighterDialog(new BindingSource { DataSource = ds }, null))
         {
             dlg.Show();
-            EnterFighter(dlg, ds, club, categ, categ.ВесRow.Макс);
+            Find<TextBox>(dlg, "tbF").Text = "Иванов";
+            Find<TextBox>(dlg, "tbI").Text = "Иван";
+            Find<ComboBox>(dlg, "cbGender").SelectedValue = age.Пол;
+            var dtp = Find<DateTimePicker>(dlg, "dtpFighter");
+            dtp.Value = ds.Соревнования.Compet.Дата.AddYears(-age.Макс);
+            dtp.Checked = true;
+            Find<ComboBox>(dlg, "cbQualif").SelectedValue = qualif.Макс;
+            Find<TextBox>(dlg, "tbWeight").Text = categ.ВесRow.Макс.ToString();
+            Find<ComboBox>(dlg, "cbClub").SelectedValue = club.id;
+            Find<CheckBox>(dlg, "chbSparring").Checked = true;
             dlg.AcceptButton.PerformClick();
             Assert.False(dlg.Visible);
         }
@@ -84,6 +79,38 @@ public class DialogTests
         Assert.Equal(categ.ВесRow.КвалификацияRow.ВозрастRow.Макс, f.Возр);
         Assert.Same(categ, ds.GetCurrentCategSparring(f));
         Assert.Equal(1, categ.Количество);
+    }
+
+    [Fact]
+    public void ClubDialogStartsNewClubInParentRegion()
+    {
+        var ds = NewDataSet();
+        AddRegion(ds, "Москва");
+        var region = AddRegion(ds, "Тверь");
+        using (var dlg = new ClubDialog(new BindingSource { DataSource = ds }, null, region))
+        {
+            dlg.Show();
+            Find<TextBox>(dlg, "tbClub").Text = "Клуб";
+            dlg.AcceptButton.PerformClick();
+            Assert.False(dlg.Visible);
+        }
+        Assert.Equal(region.id, ds.Клубы.Single().Регион);
+    }
+
+    // The range of a bracket starts above the next lower one of its gender.
+    [Fact]
+    public void AgeDialogNamesBracketFromLowerOne()
+    {
+        var ds = NewDataSet();
+        var age = ds.ВозрастТ.Single(q => q.Пол == ds.Пол.Male.id && q.Макс == 15);
+        using (var dlg = new AgeDialog(new BindingSource { DataSource = ds }, "ВозрастТ", age))
+        {
+            dlg.Show();
+            Find<TextBox>(dlg, "tbMax").Text = "16";
+            dlg.AcceptButton.PerformClick();
+            Assert.False(dlg.Visible);
+        }
+        Assert.Equal("юниоры 14-16 лет", age.Название);
     }
 
     [Fact]
@@ -122,7 +149,7 @@ public class DialogTests
             Find<TextBox>(dlg, "tbWeight").Text = (categ.ВесRow.Макс + 1).ToString();
             dlg.AcceptButton.PerformClick();
             Assert.True(dlg.Visible);
-            Assert.NotEqual("", Errors(dlg).GetError(Find<Button>(dlg, "bOK")));
+            Assert.Equal("Изменение отменено.", Errors(dlg).GetError(Find<Button>(dlg, "bOK")));
             dlg.Close();
         }
         Assert.Equal(categ.ВесRow.Макс, f.Вес);

@@ -1,13 +1,14 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using PrinterLib;
 using Xunit;
@@ -62,68 +63,40 @@ namespace Secretary.Tests
             typeof(DiplomaMaket).GetMethod(method, Any).Invoke(form, args);
         }
 
-        // Prints the rows in _drs as one document, the way bPrint_Click sets it up after the print
-        // dialog, and returns one bitmap per page.
-        List<Bitmap> PrintPages(DSPrint.PrintDataRow[] rows)
+        // Prints as bPrint_Click does once its modal print dialog is closed with OK: the rows, or all
+        // of them when null, as one document on the default printer, the CUPS queue "PDF" of
+        // cups-pdf, which writes the job to ~/PDF a moment later. Gives the text of each page.
+        internal static string[] PrintPdf(DiplomaMaket form, DSPrint.PrintDataRow[] rows)
         {
-            typeof(DiplomaMaket).GetField("_drs", Any).SetValue(form, rows);
-            typeof(DiplomaMaket).GetField("_page_count", Any).SetValue(form, rows.Length);
-            typeof(DiplomaMaket).GetField("_page_i", Any).SetValue(form, 0);
-            typeof(DiplomaMaket).GetField("_diploma_i", Any).SetValue(form, 0);
-            var doc = Field<PrintDocument>("printDocument1");
-            var onPrintPage = typeof(PrintDocument).GetMethod("OnPrintPage", Any);
-            var ps = new PageSettings();
-            // The handler reads PageSettings.PaperSize, which Mono refuses without an installed
-            // printer: a stand-in name is put into Mono's printer list for the time of the print.
-            Hashtable printers = null;
-            if (!ps.PrinterSettings.IsValid)
+            Func<string, FieldInfo> field = name => typeof(DiplomaMaket).GetField(name, Any);
+            rows = rows ?? ((DSPrint)field("dsPrint1").GetValue(form)).PrintData.ToArray();
+            field("_drs").SetValue(form, rows);
+            field("_page_count").SetValue(form, rows.Length);
+            field("_page_i").SetValue(form, 0);
+            field("_diploma_i").SetValue(form, 0);
+            var dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            var before = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0];
+            ((PrintDocument)field("printDocument1").GetValue(form)).Print();
+
+            // pdftotext fails until the file is whole.
+            string text = null, pdf = null;
+            for (var sw = Stopwatch.StartNew(); text == null && sw.Elapsed < TimeSpan.FromSeconds(60); Thread.Sleep(300))
             {
-                var unix = typeof(PrinterSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix");
-                printers = (Hashtable)unix.GetField("installed_printers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-                printers["bitmap"] = "bitmap";
-                typeof(PrinterSettings).GetField("printer_name", Any).SetValue(ps.PrinterSettings, "bitmap");
-            }
-            ps.PaperSize = new PaperSize("A4", 827, 1169);
-            var pages = new List<Bitmap>();
-            try
-            {
-                PrintPageEventArgs e;
-                do
+                pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").Except(before).FirstOrDefault() : null;
+                if (pdf == null)
+                    continue;
+                var psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+                using (var p = Process.Start(psi))
                 {
-                    var bmp = new Bitmap(827, 1169);
-                    using (var g = Graphics.FromImage(bmp))
-                    {
-                        g.Clear(Color.White);
-                        e = new PrintPageEventArgs(g, new Rectangle(50, 50, 727, 1069), new Rectangle(0, 0, 827, 1169), ps);
-                        onPrintPage.Invoke(doc, new object[] { e });
-                    }
-                    pages.Add(bmp);
-                } while (e.HasMorePages && pages.Count < 10);
+                    var output = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    text = p.ExitCode == 0 ? output : null;
+                }
             }
-            finally
-            {
-                if (printers != null)
-                    printers.Remove("bitmap");
-            }
-            return pages;
-        }
-
-        static byte[] Pixels(Bitmap b)
-        {
-            using (var ms = new MemoryStream())
-            {
-                b.Save(ms, ImageFormat.Bmp);
-                return ms.ToArray();
-            }
-        }
-
-        static bool IsBlank(Bitmap b)
-        {
-            for (int y = 0; y < b.Height; y += 2)
-                for (int x = 0; x < b.Width; x += 2)
-                    if (b.GetPixel(x, y).ToArgb() != Color.White.ToArgb())
-                        return false;
-            return true;
+            Assert.True(text != null, "no PDF from the printer in " + dir);
+            File.Delete(pdf);
+            var pages = text.Split('\f');
+            return pages.Take(pages.Length - 1).ToArray();
         }
 
         [Fact]
@@ -142,16 +115,14 @@ namespace Secretary.Tests
         public void PrintPage_DrawsOneDiplomaPerRowWithThatRowsTexts()
         {
             var rows = Field<DSPrint>("dsPrint1").PrintData.ToArray();
-            var pages = PrintPages(rows);
+            var pages = PrintPdf(form, rows);
 
-            Assert.Equal(2, pages.Count);
+            Assert.Equal(2, pages.Length);
             Assert.Equal(2, Field<int>("_diploma_i"));
-            Assert.All(pages, p => Assert.False(IsBlank(p)));
-            Assert.NotEqual(Pixels(pages[0]), Pixels(pages[1]));
+            Assert.Contains("Иванов Иван", pages[0]);
+            Assert.Contains("Сидоров Пётр", pages[1]);
             // The second page is exactly the diploma of the second row printed on its own.
-            var alone = PrintPages(new[] { rows[1] });
-            Assert.Single(alone);
-            Assert.Equal(Pixels(alone[0]), Pixels(pages[1]));
+            Assert.Equal(new[] { pages[1] }, PrintPdf(form, new[] { rows[1] }));
         }
 
         [Fact]

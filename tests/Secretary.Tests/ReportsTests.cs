@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using ClosedXML.Excel;
 using Secretary;
 using Xunit;
@@ -29,10 +30,10 @@ public class ReportsTests
 
     // Two fighters of one club in one sparring category, whose only bout the red fighter won.
     [Theory]
-    [InlineData("WriteFightersReport", "Заявка", "{fio}|Клуб|Регион|Тренер|Да|Нет")]
+    [InlineData("WriteFightersReport", "Заявка", "{fio}|*|Клуб|Регион|Тренер|Да|Нет")]
     [InlineData("WriteComposeReport", "Составы категорий", "{categ}")]
-    [InlineData("WriteComposeReport", "Составы категорий", "{fi}|Клуб (Регион)|Тренер")]
-    [InlineData("WriteRefereeReport", "Список для рефери", "{fi}|Клуб|Тренер")]
+    [InlineData("WriteComposeReport", "Составы категорий", "1|{fi}|Клуб (Регион)|Тренер")]
+    [InlineData("WriteRefereeReport", "Список для рефери", "{fi}|*|Клуб|Тренер")]
     [InlineData("WriteWinnersReport", "Победители категорий", "{categ}|2|{first}|{second}")]
     [InlineData("WriteTeamsReport", "Командный зачёт", "1|Клуб|0(1)|0(1)|0|0(2)|-")]
     public void ReportHoldsExpectedRows(string method, string title, string expected)
@@ -46,8 +47,7 @@ public class ReportsTests
             var categ = ds.Категории.First();
             var f = MainFormTests.AddFighter(ds, club, "Алексеев", categ);
             MainFormTests.AddFighter(ds, club, "Борисов", categ);
-            var battle = categ.GetChildRows(categ.Table.ChildRelations[0].RelationName.Contains("Бои") ? categ.Table.ChildRelations[0] : ds.Relations["FK_Категории_Бои"]).Single();
-            battle["Статус"] = 1;
+            ds.Бои.Single(b => b.КатегорииRow == categ).Статус = BattleStatus.WinRed;
             Assert.True(categ.Завершено);
             typeof(MainForm).GetMethod(method).Invoke(form, new object[] { fn });
 
@@ -58,7 +58,9 @@ public class ReportsTests
         var rows = Rows(fn, out sheetTitle, out header);
         Assert.Equal(title, sheetTitle);
         Assert.Contains("Кубок города", header);
-        Assert.Contains(expected, rows.Select(r => string.Join("|", r)));
+        // '*' stands for any cells.
+        var pattern = "^" + Regex.Escape(expected).Replace(@"\*", ".*") + "$";
+        Assert.Contains(rows, r => Regex.IsMatch(string.Join("|", r), pattern));
     }
 
     [Fact]

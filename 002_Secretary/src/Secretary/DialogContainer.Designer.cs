@@ -32,12 +32,14 @@ namespace Secretary
             this.bsDT = new Secretary.Controls.RowBinding(this.components);
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.infoProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.bOK = new System.Windows.Forms.Button();
+            this.flpButtons = new System.Windows.Forms.FlowLayoutPanel();
             this.bCancel = new System.Windows.Forms.Button();
+            this.bOK = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.bsDT)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.infoProvider1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BsDS)).BeginInit();
+            this.flpButtons.SuspendLayout();
             this.SuspendLayout();
             // 
             // bsDT
@@ -54,29 +56,39 @@ namespace Secretary
             this.infoProvider1.ContainerControl = this;
             this.infoProvider1.Icon = new System.Drawing.Icon(System.Drawing.SystemIcons.Information, 16, 16);
             // 
-            // bOK
+            // flpButtons
             // 
-            this.bOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.errorProvider1.SetIconAlignment(this.bOK, System.Windows.Forms.ErrorIconAlignment.MiddleLeft);
-            this.bOK.Location = new System.Drawing.Point(116, 46);
-            this.bOK.Name = "bOK";
-            this.bOK.Size = new System.Drawing.Size(75, 23);
-            this.bOK.TabIndex = 100;
-            this.bOK.Text = "OK";
-            this.bOK.UseVisualStyleBackColor = true;
-            this.bOK.Click += new System.EventHandler(this.bOK_Click);
+            this.flpButtons.Controls.Add(this.bCancel);
+            this.flpButtons.Controls.Add(this.bOK);
+            this.flpButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.flpButtons.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.flpButtons.Location = new System.Drawing.Point(0, 46);
+            this.flpButtons.Name = "flpButtons";
+            this.flpButtons.Padding = new System.Windows.Forms.Padding(0, 3, 9, 0);
+            this.flpButtons.Size = new System.Drawing.Size(284, 35);
+            this.flpButtons.TabIndex = 100;
             // 
             // bCancel
             // 
-            this.bCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.bCancel.CausesValidation = false;
             this.bCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.bCancel.Location = new System.Drawing.Point(197, 46);
+            this.bCancel.Location = new System.Drawing.Point(197, 6);
             this.bCancel.Name = "bCancel";
             this.bCancel.Size = new System.Drawing.Size(75, 23);
-            this.bCancel.TabIndex = 101;
+            this.bCancel.TabIndex = 1;
             this.bCancel.Text = "Отмена";
             this.bCancel.UseVisualStyleBackColor = true;
+            // 
+            // bOK
+            // 
+            this.errorProvider1.SetIconAlignment(this.bOK, System.Windows.Forms.ErrorIconAlignment.MiddleLeft);
+            this.bOK.Location = new System.Drawing.Point(116, 6);
+            this.bOK.Name = "bOK";
+            this.bOK.Size = new System.Drawing.Size(75, 23);
+            this.bOK.TabIndex = 0;
+            this.bOK.Text = "OK";
+            this.bOK.UseVisualStyleBackColor = true;
+            this.bOK.Click += new System.EventHandler(this.bOK_Click);
             // 
             // DialogContainer
             // 
@@ -84,8 +96,7 @@ namespace Secretary
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.CancelButton = this.bCancel;
             this.ClientSize = new System.Drawing.Size(284, 81);
-            this.Controls.Add(this.bCancel);
-            this.Controls.Add(this.bOK);
+            this.Controls.Add(this.flpButtons);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "DialogContainer";
@@ -95,6 +106,7 @@ namespace Secretary
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.infoProvider1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BsDS)).EndInit();
+            this.flpButtons.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -104,7 +116,8 @@ namespace Secretary
         protected internal Secretary.Controls.RowBinding bsDT;
         protected internal System.Windows.Forms.ErrorProvider errorProvider1;
         private System.Windows.Forms.ErrorProvider infoProvider1;
-        private System.Windows.Forms.Button bOK;
+        private System.Windows.Forms.FlowLayoutPanel flpButtons;
         private System.Windows.Forms.Button bCancel;
+        private System.Windows.Forms.Button bOK;
     }
 }

@@ -88,7 +88,7 @@ namespace Secretary
 
         /// <summary>
         /// The new row is filled by InitNewRow, or with the given values, before it becomes
-        /// current: a control cannot show a null value type.
+        /// current (a control cannot show a null value type); the controls then read it.
         /// </summary>
         private void AddNew(object[] values)
         {
@@ -98,7 +98,8 @@ namespace Secretary
             else
                 SetValues(drv.Row, values);
             bsDT.Position = bsDT.IndexOf(drv);
-            bsDT.ResetCurrentItem();
+            foreach (Binding b in bsDT.CurrencyManager.Bindings)
+                b.ReadValue();
         }
 
         private static void SetValues(DataRow row, object[] values)

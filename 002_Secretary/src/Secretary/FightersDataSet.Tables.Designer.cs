@@ -773,7 +773,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ПолDataTable : global::System.Data.TypedTableBase<ПолRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -804,14 +803,6 @@ namespace Secretary {
             public global::System.Data.DataColumn ПолColumn {
                 get {
                     return this.columnПол;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn КодColumn {
-                get {
-                    return this.columnКод;
                 }
             }
 
@@ -911,28 +902,11 @@ namespace Secretary {
                     this[this.tableПол.ПолColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Код {
-                get {
-                    if (this.IsNull(this.tableПол.КодColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableПол.КодColumn]));
-                    }
-                }
-                set {
-                    this[this.tableПол.КодColumn] = value;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ВесDataTable : global::System.Data.TypedTableBase<ВесRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -1178,45 +1152,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Название {
-                get {
-                    if (this.IsNull(this.tableВес.НазваниеColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВес.НазваниеColumn]));
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string НазваниеМакс {
-                get {
-                    if (this.IsNull(this.tableВес.НазваниеМаксColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВес.НазваниеМаксColumn]));
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Название2 {
-                get {
-                    if (this.IsNull(this.tableВес.Название2Column)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВес.Название2Column]));
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public string Код {
                 get {
                     if (this.IsNull(this.tableВес.КодColumn)) {
@@ -1243,7 +1178,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class КвалификацияDataTable : global::System.Data.TypedTableBase<КвалификацияRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -1521,32 +1455,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Код {
-                get {
-                    if (this.IsNull(this.tableКвалификация.КодColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableКвалификация.КодColumn]));
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int КолВес {
-                get {
-                    try {
-                        return ((int)(this[this.tableКвалификация.КолВесColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'КолВес\' in table \'Квалификация\' is DBNull.", e);
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public ВозрастRow ВозрастRow {
                 get {
                     return ((ВозрастRow)(this.GetParentRow(this.Table.ParentRelations["FK_Возраст_Квалификация"])));
@@ -1560,7 +1468,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ВозрастDataTable : global::System.Data.TypedTableBase<ВозрастRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -1840,22 +1747,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int Соревнование {
-                get {
-                    try {
-                        return ((int)(this[this.tableВозраст.СоревнованиеColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Соревнование\' in table \'Возраст\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableВозраст.СоревнованиеColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public string АлПол {
                 get {
                     if (this.IsNull(this.tableВозраст.АлПолColumn)) {
@@ -1901,32 +1792,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Код {
-                get {
-                    if (this.IsNull(this.tableВозраст.КодColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВозраст.КодColumn]));
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int КолКвал {
-                get {
-                    try {
-                        return ((int)(this[this.tableВозраст.КолКвалColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'КолКвал\' in table \'Возраст\' is DBNull.", e);
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public ПолRow ПолRow {
                 get {
                     return ((ПолRow)(this.GetParentRow(this.Table.ParentRelations["FK_Пол_ВозрастС"])));
@@ -1940,7 +1805,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class БоиDataTable : global::System.Data.TypedTableBase<БоиRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -2166,7 +2030,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ВрПерерываDataTable : global::System.Data.TypedTableBase<ВрПерерываRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2219,7 +2082,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ВрРаундаDataTable : global::System.Data.TypedTableBase<ВрРаундаRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2272,7 +2134,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class КолРаундовDataTable : global::System.Data.TypedTableBase<КолРаундовRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2325,7 +2186,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class СоревнованияDataTable : global::System.Data.TypedTableBase<СоревнованияRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -2721,22 +2581,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int ТипЖереб {
-                get {
-                    try {
-                        return ((int)(this[this.tableСоревнования.ТипЖеребColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ТипЖереб\' in table \'Соревнования\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableСоревнования.ТипЖеребColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public byte[] Печать {
                 get {
                     try {
@@ -2798,7 +2642,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class УчастникиDataTable : global::System.Data.TypedTableBase<УчастникиRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -3485,7 +3328,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class КлубыDataTable : global::System.Data.TypedTableBase<КлубыRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -3680,7 +3522,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ВидыКвалификацийDataTable : global::System.Data.TypedTableBase<ВидыКвалификацийRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -3711,14 +3552,6 @@ namespace Secretary {
             public global::System.Data.DataColumn КвалификацияColumn {
                 get {
                     return this.columnКвалификация;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn КодColumn {
-                get {
-                    return this.columnКод;
                 }
             }
 
@@ -3818,28 +3651,11 @@ namespace Secretary {
                     this[this.tableВидыКвалификаций.КвалификацияColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Код {
-                get {
-                    if (this.IsNull(this.tableВидыКвалификаций.КодColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВидыКвалификаций.КодColumn]));
-                    }
-                }
-                set {
-                    this[this.tableВидыКвалификаций.КодColumn] = value;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class РегионыDataTable : global::System.Data.TypedTableBase<РегионыRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -3974,7 +3790,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ПрограммыDataTable : global::System.Data.TypedTableBase<ПрограммыRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -3988,22 +3803,6 @@ namespace Secretary {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn idColumn {
-                get {
-                    return this.columnid;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn НазваниеColumn {
-                get {
-                    return this.columnНазвание;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4071,39 +3870,11 @@ namespace Secretary {
                     base(rb) {
                 this.tableПрограммы = ((ПрограммыDataTable)(this.Table));
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int id {
-                get {
-                    return ((int)(this[this.tableПрограммы.idColumn]));
-                }
-                set {
-                    this[this.tableПрограммы.idColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Название {
-                get {
-                    if (this.IsNull(this.tableПрограммы.НазваниеColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableПрограммы.НазваниеColumn]));
-                    }
-                }
-                set {
-                    this[this.tableПрограммы.НазваниеColumn] = value;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class КатегорииТDataTable : global::System.Data.TypedTableBase<КатегорииТRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -4366,7 +4137,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class БоиТDataTable : global::System.Data.TypedTableBase<БоиТRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -4396,14 +4166,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn idColumn {
-                get {
-                    return this.columnid;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn КатегорияColumn {
                 get {
                     return this.columnКатегория;
@@ -4423,30 +4185,6 @@ namespace Secretary {
             public global::System.Data.DataColumn СинийColumn {
                 get {
                     return this.columnСиний;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ПозицияColumn {
-                get {
-                    return this.columnПозиция;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ДатаВремяColumn {
-                get {
-                    return this.columnДатаВремя;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ТипColumn {
-                get {
-                    return this.columnТип;
                 }
             }
 
@@ -4592,7 +4330,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class БоиДляПулиDataTable : global::System.Data.TypedTableBase<БоиДляПулиRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4645,7 +4382,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class Список_категорийDataTable : global::System.Data.TypedTableBase<Список_категорийRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4698,7 +4434,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class КвалификацияТDataTable : global::System.Data.TypedTableBase<КвалификацияТRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -4988,7 +4723,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ВозрастТDataTable : global::System.Data.TypedTableBase<ВозрастТRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -5063,14 +4797,6 @@ namespace Secretary {
             public global::System.Data.DataColumn СоревнованиеColumn {
                 get {
                     return this.columnСоревнование;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn АлПолColumn {
-                get {
-                    return this.columnАлПол;
                 }
             }
 
@@ -5268,38 +4994,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int Соревнование {
-                get {
-                    try {
-                        return ((int)(this[this.tableВозрастТ.СоревнованиеColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Соревнование\' in table \'ВозрастТ\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableВозрастТ.СоревнованиеColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string АлПол {
-                get {
-                    if (this.IsNull(this.tableВозрастТ.АлПолColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВозрастТ.АлПолColumn]));
-                    }
-                }
-                set {
-                    this[this.tableВозрастТ.АлПолColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public string АлВозр {
                 get {
                     if (this.IsNull(this.tableВозрастТ.АлВозрColumn)) {
@@ -5329,32 +5023,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Код {
-                get {
-                    if (this.IsNull(this.tableВозрастТ.КодColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableВозрастТ.КодColumn]));
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int КолКвал {
-                get {
-                    try {
-                        return ((int)(this[this.tableВозрастТ.КолКвалColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'КолКвал\' in table \'ВозрастТ\' is DBNull.", e);
-                    }
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public ПолRow ПолRow {
                 get {
                     return ((ПолRow)(this.GetParentRow(this.Table.ParentRelations["FK_Пол_ВозрастТ"])));
@@ -5368,7 +5036,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ЗаявкаРефериDataTable : global::System.Data.TypedTableBase<ЗаявкаРефериRow> {
 
             private global::System.Data.DataColumn columnФИО;
@@ -5636,7 +5303,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ЗаявкаDataTable : global::System.Data.TypedTableBase<ЗаявкаRow> {
 
             private global::System.Data.DataColumn columnФИО;
@@ -5670,22 +5336,6 @@ namespace Secretary {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ФИОColumn {
-                get {
-                    return this.columnФИО;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ДатаРожденияColumn {
-                get {
-                    return this.columnДатаРождения;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ПолColumn {
                 get {
                     return this.columnПол;
@@ -5697,54 +5347,6 @@ namespace Secretary {
             public global::System.Data.DataColumn КвалификацияColumn {
                 get {
                     return this.columnКвалификация;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ВесColumn {
-                get {
-                    return this.columnВес;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn КлубColumn {
-                get {
-                    return this.columnКлуб;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn РегионColumn {
-                get {
-                    return this.columnРегион;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ТренерColumn {
-                get {
-                    return this.columnТренер;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn СпаррингColumn {
-                get {
-                    return this.columnСпарринг;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ТульColumn {
-                get {
-                    return this.columnТуль;
                 }
             }
 
@@ -5819,7 +5421,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class СоставКатDataTable : global::System.Data.TypedTableBase<СоставКатRow> {
 
             private global::System.Data.DataColumn columnНомер;
@@ -6000,7 +5601,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ТипыЖеребDataTable : global::System.Data.TypedTableBase<ТипыЖеребRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -6021,14 +5621,6 @@ namespace Secretary {
             public global::System.Data.DataColumn idColumn {
                 get {
                     return this.columnid;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn НазваниеColumn {
-                get {
-                    return this.columnНазвание;
                 }
             }
 
@@ -6097,39 +5689,11 @@ namespace Secretary {
                     base(rb) {
                 this.tableТипыЖереб = ((ТипыЖеребDataTable)(this.Table));
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int id {
-                get {
-                    return ((int)(this[this.tableТипыЖереб.idColumn]));
-                }
-                set {
-                    this[this.tableТипыЖереб.idColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string Название {
-                get {
-                    if (this.IsNull(this.tableТипыЖереб.НазваниеColumn)) {
-                        return null;
-                    }
-                    else {
-                        return ((string)(this[this.tableТипыЖереб.НазваниеColumn]));
-                    }
-                }
-                set {
-                    this[this.tableТипыЖереб.НазваниеColumn] = value;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class ПобедКатDataTable : global::System.Data.TypedTableBase<ПобедКатRow> {
 
             private global::System.Data.DataColumn columnНазвКат;
@@ -6368,7 +5932,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class КомандЗачетDataTable : global::System.Data.TypedTableBase<КомандЗачетRow> {
 
             private global::System.Data.DataColumn columnНомер;
@@ -6392,62 +5955,6 @@ namespace Secretary {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn НомерColumn {
-                get {
-                    return this.columnНомер;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn КлубColumn {
-                get {
-                    return this.columnКлуб;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn Место1Column {
-                get {
-                    return this.columnМесто1;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn Место2Column {
-                get {
-                    return this.columnМесто2;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn Место3Column {
-                get {
-                    return this.columnМесто3;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn ВсегоColumn {
-                get {
-                    return this.columnВсего;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn МестоColumn {
-                get {
-                    return this.columnМесто;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6529,7 +6036,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class СоставКатСDataTable : global::System.Data.TypedTableBase<СоставКатСRow> {
 
             private global::System.Data.DataColumn columnКат;
@@ -6627,7 +6133,6 @@ namespace Secretary {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
         public partial class СтатистикаDataTable : global::System.Data.TypedTableBase<СтатистикаRow> {
 
             private global::System.Data.DataColumn columnid;
@@ -6653,14 +6158,6 @@ namespace Secretary {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn idColumn {
-                get {
-                    return this.columnid;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6810,33 +6307,6 @@ namespace Secretary {
             internal СтатистикаRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableСтатистика = ((СтатистикаDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int id {
-                get {
-                    return ((int)(this[this.tableСтатистика.idColumn]));
-                }
-                set {
-                    this[this.tableСтатистика.idColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int Соревнование {
-                get {
-                    try {
-                        return ((int)(this[this.tableСтатистика.СоревнованиеColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Соревнование\' in table \'Статистика\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableСтатистика.СоревнованиеColumn] = value;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -448,8 +448,8 @@ namespace Secretary
         }
 
         /// <summary>
-        /// Only bouts that are not Waiting block the change. A category whose bouts are all
-        /// Waiting, or that has none, may be reset.
+        /// Only bouts that are not Other block the change. A category whose bouts are all
+        /// Other, or that has none, may be reset.
         /// </summary>
         bool RequestJereb(КатегорииRow categ) {
             БоиRow[] battles = (БоиRow[])categ.GetChildRows(relationFK_Категории_Бои);

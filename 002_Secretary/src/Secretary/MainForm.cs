@@ -12,9 +12,12 @@ namespace Secretary
 {
     public partial class MainForm : Form
     {
+        private readonly string _title;
+
         public MainForm()
         {
             InitializeComponent();
+            _title = Text;
             // The tables and panels take the shared data set before their Load.
             regionsTable1.Init(DS);
             clubsTable1.Init(DS);
@@ -38,12 +41,14 @@ namespace Secretary
         {
             DS.LoadDefault(DateTime.Today);
             SetDBName(string.Empty);
+            UpdateStat();
         }
 
         public void OpenFile(string fn)
         {
             DS.LoadFromFile(fn);
             SetDBName(fn);
+            UpdateStat();
         }
 
         /// <summary>
@@ -60,8 +65,7 @@ namespace Secretary
         {
             Settings.Default.DBName = fn;
             Settings.Default.Save();
-            Text = fn == string.Empty ? Application.ProductName : string.Format("{0} - {1}", Application.ProductName, Path.GetFileName(fn));
-            UpdateStat();
+            Text = fn == string.Empty ? _title : string.Format("{0} - {1}", _title, Path.GetFileName(fn));
         }
 
         private void tsmiNew_Click(object sender, EventArgs e)
@@ -92,11 +96,8 @@ namespace Secretary
 
         private void tsmiClear_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("Удалить все регионы, клубы и участников?", Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
-            {
-                DS.ClearData();
-                UpdateStat();
-            }
+            DS.ClearData();
+            UpdateStat();
         }
 
         private void tsmiExit_Click(object sender, EventArgs e)
@@ -110,7 +111,13 @@ namespace Secretary
         /// </summary>
         private void tsmiCompet_Click(object sender, EventArgs e)
         {
-            new CompetDialog(bsDS, DS.Соревнования.Compet, DateTime.MinValue, DateTime.MinValue, new DateTime[0]).ShowDialog(this);
+            ShowView(new CompetDialog(bsDS, DS.Соревнования.Compet, DateTime.MinValue, DateTime.MinValue, new DateTime[0]));
+        }
+
+        private void ShowView(Form view)
+        {
+            using (view)
+                view.ShowDialog(this);
         }
 
         #region Statistics
@@ -142,42 +149,42 @@ namespace Secretary
         {
             var view = new FightersView(bsDS);
             view.InitWithoutSparring(DS, false);
-            view.ShowDialog(this);
+            ShowView(view);
         }
 
         private void tsslWithoutTul_Click(object sender, EventArgs e)
         {
             var view = new FightersView(bsDS);
             view.InitWithoutTul(DS, false);
-            view.ShowDialog(this);
+            ShowView(view);
         }
 
         private void tsslWithoutPairSparring_Click(object sender, EventArgs e)
         {
             var view = new CategsComposeView(bsDS);
             view.InitWithoutPair(DS);
-            view.ShowDialog(this);
+            ShowView(view);
         }
 
         private void tsslWithoutPairTul_Click(object sender, EventArgs e)
         {
             var view = new CategsTComposeView(bsDS);
             view.InitWithoutPair(DS);
-            view.ShowDialog(this);
+            ShowView(view);
         }
 
         private void tsslChangedSparring_Click(object sender, EventArgs e)
         {
             var view = new CategsComposeView(bsDS);
             view.InitChanged(DS);
-            view.ShowDialog(this);
+            ShowView(view);
         }
 
         private void tsslChangedTul_Click(object sender, EventArgs e)
         {
             var view = new CategsTComposeView(bsDS);
             view.InitChanged(DS);
-            view.ShowDialog(this);
+            ShowView(view);
         }
         #endregion
 

@@ -1,0 +1,181 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Secretary;
+using Secretary.Views;
+using TournamentTableControls;
+using Xunit;
+
+public class BracketTests
+{
+    // A drawn sparring category of n fighters from two clubs.
+    static FightersDataSet.КатегорииRow Drawn(int n, bool threePlaces)
+    {
+        var ds = new FightersDataSet();
+        ((ISupportInitialize)ds).BeginInit();
+        ((ISupportInitialize)ds).EndInit();
+        ds.LoadDefault(new DateTime(2020, 5, 1));
+        var region = ds.Регионы.NewРегионыRow();
+        region.Название = "Регион";
+        ds.Регионы.AddРегионыRow(region);
+        var weight = ds.Категории.First().ВесRow;
+        var qualif = weight.КвалификацияRow;
+        qualif.ТриМеста = threePlaces;
+        var clubs = new FightersDataSet.КлубыRow[2];
+        for (int i = 0; i < 2; i++)
+        {
+            clubs[i] = ds.Клубы.NewКлубыRow();
+            clubs[i].Клуб = "Клуб" + i;
+            clubs[i].Регион = region.id;
+            ds.Клубы.AddКлубыRow(clubs[i]);
+        }
+        for (int i = 0; i < n; i++)
+        {
+            var f = ds.Участники.NewУчастникиRow();
+            f.Ф = "Ф" + i; f.И = "И"; f.О = "О"; f.Тренер = "Т";
+            f.Пол = qualif.ВозрастRow.Пол;
+            f.Возр = f.ВозрС = f.ВозрТ = qualif.ВозрастRow.Макс;
+            f.ДатаРождения = ds.Соревнования.Compet.Дата.AddYears(-f.Возр);
+            f.Квал = f.КвалС = f.КвалТ = qualif.Макс;
+            f.Вес = f.ВесС = weight.Макс;
+            f.Клуб = clubs[i % 2].id;
+            f.Спарринг = true;
+            ds.Участники.AddУчастникиRow(f);
+        }
+        // Changes to the qualification and the fighters renew the weight's category.
+        var categ = ds.Категории.Single(c => c.ВесRow == weight);
+        ds.ReJerebCategs(categ);
+        return categ;
+    }
+
+    static Table Show(Form form, DataRow categ)
+    {
+        var table = new Table { BattleWidth = 200, BattleHight = 80, Dock = DockStyle.Fill };
+        form.Controls.Add(table);
+        form.Show();
+        table.Init(categ);
+        return table;
+    }
+
+    static Battle[] Battles(Table table)
+    {
+        return table.Controls.OfType<Battle>().OrderBy(b => (int)b.Tag).ToArray();
+    }
+
+    // Fighters shown by a Battle (red, blue) or by Winners (places 1 to 4).
+    static FightersDataSet.УчастникиRow[] Shown(Control c)
+    {
+        return c.Controls.Cast<Control>().SelectMany(x => x is Fighter ? new[] { ((Fighter)x).DataRow } : Shown(x)).ToArray();
+    }
+
+    // The user's double-click on the red or blue fighter of a bout.
+    static void Win(Battle battle, bool red)
+    {
+        var fighter = battle.Controls.OfType<Fighter>().ElementAt(red ? 0 : 1);
+        typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fighter, new object[] { EventArgs.Empty });
+    }
+
+    [Fact]
+    public void CategViewShowsBoutsOfDrawnCategory()
+    {
+        var categ = Drawn(5, false);
+        var ds = (FightersDataSet)categ.Table.DataSet;
+        using (var view = new CategView(new BindingSource { DataSource = ds }))
+        {
+            view.Show();
+            view.Init(categ, false);
+            var table = view.Controls.OfType<Table>().Single();
+            var battles = Battles(table);
+            Assert.Equal(categ.Название, view.Text);
+            Assert.Equal(new[] { "1 / 4", "1 / 2", "Финал", "Победители" }, table.Controls.OfType<Label>().Select(l => l.Text));
+            Assert.Equal(7, battles.Length);
+            Assert.Equal(ds.Участники.OrderBy(f => f.id), battles.Take(4).SelectMany(Shown).Where(f => f != null).OrderBy(f => f.id));
+            Assert.Single(table.Controls.OfType<Winners>());
+        }
+    }
+
+    [Fact]
+    public void WinnerMovesOnToNextBout()
+    {
+        var categ = Drawn(4, false);
+        using (var form = new Form())
+        {
+            var battles = Battles(Show(form, categ));
+            var red = Shown(battles[0])[0];
+            var blue = Shown(battles[1])[1];
+            Assert.False(battles[2].CanSetCancelWinner());
+            Win(battles[0], true);
+            Win(battles[1], false);
+            Assert.Equal(new[] { red, blue }, Shown(battles[2]));
+            Assert.True(battles[2].CanSetCancelWinner());
+            Win(battles[2], true);
+            Assert.False(battles[0].CanSetCancelWinner());
+        }
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void WinnersShowPlaces(bool threePlaces)
+    {
+        var categ = Drawn(4, threePlaces);
+        var ds = (FightersDataSet)categ.Table.DataSet;
+        using (var form = new Form())
+        {
+            var table = Show(form, categ);
+            var battles = Battles(table);
+            foreach (var b in battles.Take(2)) Win(b, true);
+            Win(battles[2], false);
+            if (threePlaces) Win(battles[3], true);
+            var places = Shown(table.Controls.OfType<Winners>().Single());
+            Assert.Equal(new[] { ds.GetFirst(categ), ds.GetSecond(categ), ds.GetThird(categ), ds.GetFourth(categ) }, places);
+            Assert.Equal(new[] { Shown(battles[1])[0], Shown(battles[0])[0], Shown(battles[0])[1] }, places.Take(3));
+            Assert.Equal(threePlaces ? null : Shown(battles[1])[1], places[3]);
+        }
+    }
+
+    // Every fighter gets one start slot and no start bout is empty; the extra bout comes last.
+    [Theory]
+    [InlineData(1, false, 1)]
+    [InlineData(2, true, 1)]
+    [InlineData(3, true, 4)]
+    [InlineData(5, false, 7)]
+    [InlineData(8, true, 8)]
+    [InlineData(17, true, 32)]
+    public void DrawFollowsGrid(int n, bool threePlaces, int bouts)
+    {
+        var categ = Drawn(n, threePlaces);
+        var ds = (FightersDataSet)categ.Table.DataSet;
+        using (var form = new Form())
+        {
+            var battles = Battles(Show(form, categ));
+            var rows = categ.GetChildRows("FK_Категории_Бои").OrderBy(r => (int)r[ds.BattlePosColumnName]).ToArray();
+            var start = battles.Take((bouts + 1) / 2).Select(Shown).ToArray();
+            Assert.Equal(bouts, battles.Length);
+            Assert.Equal(Enumerable.Range(0, bouts), rows.Select(r => (int)r[ds.BattlePosColumnName]));
+            Assert.Equal(Enumerable.Range(0, bouts), battles.Select(b => (int)b.Tag));
+            Assert.Equal(n, start.SelectMany(s => s).Where(f => f != null).Distinct().Count());
+            Assert.All(start, s => Assert.NotNull(s[0] ?? s[1]));
+            Assert.Equal(threePlaces && n > 2, (int)rows.Last()[ds.BattleTypeColumnName] == (int)BattleType.Extra);
+        }
+    }
+
+    // A semifinal's result stays while the extra bout it fed is decided.
+    [Fact]
+    public void SemiFinalLockedByDecidedExtraBout()
+    {
+        var categ = Drawn(4, true);
+        using (var form = new Form())
+        {
+            var battles = Battles(Show(form, categ));
+            Win(battles[0], true);
+            Win(battles[1], true);
+            Assert.True(battles[0].CanSetCancelWinner());
+            Win(battles[3], true);
+            Assert.False(battles[0].CanSetCancelWinner());
+        }
+    }
+}
