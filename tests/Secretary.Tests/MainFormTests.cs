@@ -108,6 +108,16 @@ public class MainFormTests
     }
 
     [Fact]
+    public void SavingDBNameKeepsDefaultName()
+    {
+        using (var form = new MainForm())
+            form.Show();
+        var settings = (System.Configuration.ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("Secretary.Properties.Settings").GetProperty("Default").GetValue(null);
+        settings.Reload();
+        Assert.Equal("competition.xml", settings["DBDefaultName"]);
+    }
+
+    [Fact]
     public void CountFollowsFighterAddedWithoutSparring()
     {
         FightersDataSet.КлубыRow club;

@@ -64,6 +64,8 @@ namespace Secretary
         private void SetDBName(string fn)
         {
             Settings.Default.DBName = fn;
+            // Mono saves a setting never set as empty, which would then hide its default.
+            Settings.Default.DBDefaultName = Settings.Default.DBDefaultName;
             Settings.Default.Save();
             Text = fn == string.Empty ? _title : string.Format("{0} - {1}", _title, Path.GetFileName(fn));
         }
