@@ -178,4 +178,25 @@ public class BracketTests
             Assert.False(battles[0].CanSetCancelWinner());
         }
     }
+
+    // The pointer resting on a fighter marks it once; Mono re-creates the window on each border
+    // change, so a border cleared by the leave that follows would flip it on and off for ever.
+    [Fact]
+    public void HoveredFighterKeepsItsBorder()
+    {
+        var categ = Drawn(4, false);
+        var pointer = Cursor.Position;
+        using (var form = new Form())
+        {
+            var fighter = Battles(Show(form, categ))[0].Controls.OfType<Fighter>().First();
+            int created = 0;
+            // Moving the pointer away ends a flipping loop, so the test fails instead of hanging.
+            fighter.HandleCreated += (s, e) => { if (++created > 10) Cursor.Position = pointer; };
+            Cursor.Position = fighter.PointToScreen(new System.Drawing.Point(fighter.Width / 2, fighter.Height / 2));
+            for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            Cursor.Position = pointer;
+            Assert.Equal(BorderStyle.FixedSingle, fighter.BorderStyle);
+            Assert.InRange(created, 1, 2);
+        }
+    }
 }

@@ -59,7 +59,10 @@ namespace TournamentTableControls
 
         private void Fighter_MouseLeave(object sender, EventArgs e)
         {
-            ((UserControl)sender).BorderStyle = BorderStyle.None;
+            // Mono recreates the window on a border change and reports a leave with the pointer
+            // still inside; clearing the border then would start the hover over again.
+            if (!Bounds.Contains(Parent.PointToClient(MousePosition)))
+                ((UserControl)sender).BorderStyle = BorderStyle.None;
         }
 
         /// <summary>
