@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -12,39 +11,14 @@ using Xunit;
 public class BracketTests
 {
     // A drawn sparring category of n fighters from two clubs.
-    static FightersDataSet.КатегорииRow Drawn(int n, bool threePlaces)
+    internal static FightersDataSet.КатегорииRow Drawn(int n, bool threePlaces)
     {
-        var ds = new FightersDataSet();
-        ((ISupportInitialize)ds).BeginInit();
-        ((ISupportInitialize)ds).EndInit();
-        ds.LoadDefault(new DateTime(2020, 5, 1));
-        var region = ds.Регионы.NewРегионыRow();
-        region.Название = "Регион";
-        ds.Регионы.AddРегионыRow(region);
+        var ds = DataSetTests.NewDataSet();
         var weight = ds.Категории.First().ВесRow;
-        var qualif = weight.КвалификацияRow;
-        qualif.ТриМеста = threePlaces;
-        var clubs = new FightersDataSet.КлубыRow[2];
-        for (int i = 0; i < 2; i++)
-        {
-            clubs[i] = ds.Клубы.NewКлубыRow();
-            clubs[i].Клуб = "Клуб" + i;
-            clubs[i].Регион = region.id;
-            ds.Клубы.AddКлубыRow(clubs[i]);
-        }
+        weight.КвалификацияRow.ТриМеста = threePlaces;
+        var clubs = new[] { DataSetTests.AddClub(ds, "Клуб0"), DataSetTests.AddClub(ds, "Клуб1") };
         for (int i = 0; i < n; i++)
-        {
-            var f = ds.Участники.NewУчастникиRow();
-            f.Ф = "Ф" + i; f.И = "И"; f.О = "О"; f.Тренер = "Т";
-            f.Пол = qualif.ВозрастRow.Пол;
-            f.Возр = f.ВозрС = f.ВозрТ = qualif.ВозрастRow.Макс;
-            f.ДатаРождения = ds.Соревнования.Compet.Дата.AddYears(-f.Возр);
-            f.Квал = f.КвалС = f.КвалТ = qualif.Макс;
-            f.Вес = f.ВесС = weight.Макс;
-            f.Клуб = clubs[i % 2].id;
-            f.Спарринг = true;
-            ds.Участники.AddУчастникиRow(f);
-        }
+            MainFormTests.AddFighter(ds, clubs[i % 2], "Ф" + i, ds.Категории.Single(c => c.ВесRow == weight));
         // Changes to the qualification and the fighters renew the weight's category.
         var categ = ds.Категории.Single(c => c.ВесRow == weight);
         ds.ReJerebCategs(categ);
@@ -60,7 +34,7 @@ public class BracketTests
         return table;
     }
 
-    static Battle[] Battles(Table table)
+    internal static Battle[] Battles(Table table)
     {
         return table.Controls.OfType<Battle>().OrderBy(b => (int)b.Tag).ToArray();
     }
@@ -72,7 +46,7 @@ public class BracketTests
     }
 
     // The user's double-click on the red or blue fighter of a bout.
-    static void Win(Battle battle, bool red)
+    internal static void Win(Battle battle, bool red)
     {
         var fighter = battle.Controls.OfType<Fighter>().ElementAt(red ? 0 : 1);
         typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fighter, new object[] { EventArgs.Empty });

@@ -1,6 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,15 +6,6 @@ using Xunit;
 
 public class DialogTests
 {
-    static FightersDataSet NewDataSet()
-    {
-        var ds = new FightersDataSet();
-        ((ISupportInitialize)ds).BeginInit();
-        ((ISupportInitialize)ds).EndInit();
-        ds.LoadDefault(new DateTime(2020, 5, 1));
-        return ds;
-    }
-
     static FightersDataSet.РегионыRow AddRegion(FightersDataSet ds, string name)
     {
         var region = ds.Регионы.NewРегионыRow();
@@ -72,7 +60,7 @@ public class DialogTests
     [Fact]
     public void FighterDialogAddsFighterIntoHisCategory()
     {
-        var ds = NewDataSet();
+        var ds = DataSetTests.NewDataSet();
         var club = AddClub(ds);
         var categ = ds.Категории.First();
         var f = AddFighterThroughDialog(ds, club, categ);
@@ -84,7 +72,7 @@ public class DialogTests
     [Fact]
     public void ClubDialogStartsNewClubInParentRegion()
     {
-        var ds = NewDataSet();
+        var ds = DataSetTests.NewDataSet();
         AddRegion(ds, "Москва");
         var region = AddRegion(ds, "Тверь");
         using (var dlg = new ClubDialog(new BindingSource { DataSource = ds }, null, region))
@@ -101,7 +89,7 @@ public class DialogTests
     [Fact]
     public void AgeDialogNamesBracketFromLowerOne()
     {
-        var ds = NewDataSet();
+        var ds = DataSetTests.NewDataSet();
         var age = ds.ВозрастТ.Single(q => q.Пол == ds.Пол.Male.id && q.Макс == 15);
         using (var dlg = new AgeDialog(new BindingSource { DataSource = ds }, "ВозрастТ", age))
         {
@@ -116,7 +104,7 @@ public class DialogTests
     [Fact]
     public void RegionDialogRefusesExistingName()
     {
-        var ds = NewDataSet();
+        var ds = DataSetTests.NewDataSet();
         AddRegion(ds, "Москва");
         using (var dlg = new RegionDialog(new BindingSource { DataSource = ds }, null))
         {
@@ -136,7 +124,7 @@ public class DialogTests
     [Fact]
     public void RefusedChangeKeepsDialogOpen()
     {
-        var ds = NewDataSet();
+        var ds = DataSetTests.NewDataSet();
         var club = AddClub(ds);
         var categ = ds.Категории.First();
         var f = AddFighterThroughDialog(ds, club, categ);
@@ -161,7 +149,7 @@ public class DialogTests
     [InlineData(true)]
     public void CancelLeavesDataUnchanged(bool isNew)
     {
-        var ds = NewDataSet();
+        var ds = DataSetTests.NewDataSet();
         var region = AddRegion(ds, "Москва");
         ds.AcceptChanges();
         using (var dlg = new RegionDialog(new BindingSource { DataSource = ds }, isNew ? null : region))

@@ -1,11 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using PrinterLib;
 using Secretary;
 using Secretary.Views;
 using TournamentTableControls;
@@ -13,64 +8,23 @@ using Xunit;
 
 public class DiplomaTests
 {
-    static DiplomaTests()
-    {
-        // DiplomaMaket saves its layout to user.config under XDG_DATA_HOME on Mono.
-        var temp = Path.Combine(Path.GetTempPath(), "diploma_tests_" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(temp);
-        Environment.SetEnvironmentVariable("XDG_DATA_HOME", temp);
-    }
-
     // A sparring category of four fighters, decided in its bracket view as the user decides it:
     // a double-click on the red fighter of every bout.
     static FightersDataSet.КатегорииRow Finished(bool threePlaces)
     {
-        var ds = new FightersDataSet();
-        ((ISupportInitialize)ds).BeginInit();
-        ((ISupportInitialize)ds).EndInit();
-        ds.LoadDefault(new DateTime(2020, 5, 1));
+        var categ = BracketTests.Drawn(4, threePlaces);
+        var ds = (FightersDataSet)categ.Table.DataSet;
         ds.Соревнования.Compet.Название = "Кубок города";
         ds.Соревнования.Compet.ГлСудья = "Петров П.П.";
-        var region = ds.Регионы.NewРегионыRow();
-        region.Название = "Регион";
-        ds.Регионы.AddРегионыRow(region);
-        var club = ds.Клубы.NewКлубыRow();
-        club.Клуб = "Клуб";
-        club.Регион = region.id;
-        ds.Клубы.AddКлубыRow(club);
-        var weight = ds.Категории.First().ВесRow;
-        var qualif = weight.КвалификацияRow;
-        qualif.ТриМеста = threePlaces;
-        foreach (var name in new[] { "Иванов", "Петров", "Сидоров", "Смирнов" })
-        {
-            var f = ds.Участники.NewУчастникиRow();
-            f.Ф = name; f.И = "Иван"; f.О = "О"; f.Тренер = "Т";
-            f.Пол = qualif.ВозрастRow.Пол;
-            f.Возр = f.ВозрС = f.ВозрТ = qualif.ВозрастRow.Макс;
-            f.ДатаРождения = ds.Соревнования.Compet.Дата.AddYears(-f.Возр);
-            f.Квал = f.КвалС = f.КвалТ = qualif.Макс;
-            f.Вес = f.ВесС = weight.Макс;
-            f.Клуб = club.id;
-            f.Спарринг = true;
-            ds.Участники.AddУчастникиRow(f);
-        }
-        var categ = ds.Категории.Single(c => c.ВесRow == weight);
-        ds.ReJerebCategs(categ);
         using (var view = new CategView(new BindingSource { DataSource = ds }))
         {
             view.Show();
             view.Init(categ, false);
-            var onDoubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (var battle in view.Controls.OfType<Table>().Single().Controls.OfType<Battle>().OrderBy(b => (int)b.Tag))
-                onDoubleClick.Invoke(battle.Controls.OfType<Fighter>().First(), new object[] { EventArgs.Empty });
+            foreach (var battle in BracketTests.Battles(view.Controls.OfType<Table>().Single()))
+                BracketTests.Win(battle, true);
         }
         Assert.True(categ.Завершено);
         return categ;
-    }
-
-    static string Words(string s)
-    {
-        return Regex.Replace(s, @"\s+", " ").Trim();
     }
 
     [Theory]
@@ -96,24 +50,12 @@ public class DiplomaTests
     {
         var categ = Finished(false);
         var table = ((FightersDataSet)categ.Table.DataSet).GetPrintDiplomaTable(categ);
-        var rows = table.ToArray();
-        string[] pages;
-        using (var form = new DiplomaMaket(table))
+        using (var form = new PrinterLib.DiplomaMaket(table))
         {
             form.Show();
             Application.DoEvents();
-            pages = Secretary.Tests.PrinterLibTests.PrintPdf(form, null);
-            form.Close();
-        }
-
-        Assert.Equal(rows.Length, pages.Length);
-        for (int i = 0; i < rows.Length; i++)
-        {
-            var lines = pages[i].Split('\n').Select(Words).ToArray();
-            Assert.Contains(Words(rows[i].Compet), lines);
-            Assert.Contains(Words(rows[i].Name), lines);
-            Assert.Contains(rows[i].Place, lines);
-            Assert.Contains(Words(rows[i].Categ), lines);
+            var rows = table.ToArray();
+            Secretary.Tests.PrinterLibTests.AssertPages(Secretary.Tests.PrinterLibTests.PrintPdf(form, rows), rows);
         }
     }
 }

@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using PrinterLib;
@@ -63,13 +64,12 @@ namespace Secretary.Tests
             typeof(DiplomaMaket).GetMethod(method, Any).Invoke(form, args);
         }
 
-        // Prints as bPrint_Click does once its modal print dialog is closed with OK: the rows, or all
-        // of them when null, as one document on the default printer, the CUPS queue "PDF" of
-        // cups-pdf, which writes the job to ~/PDF a moment later. Gives the text of each page.
+        // Prints as bPrint_Click does once its modal print dialog is closed with OK: the rows as one
+        // document on the default printer, the CUPS queue "PDF" of cups-pdf, which writes the job
+        // to ~/PDF a moment later. Gives the text of each page.
         internal static string[] PrintPdf(DiplomaMaket form, DSPrint.PrintDataRow[] rows)
         {
             Func<string, FieldInfo> field = name => typeof(DiplomaMaket).GetField(name, Any);
-            rows = rows ?? ((DSPrint)field("dsPrint1").GetValue(form)).PrintData.ToArray();
             field("_drs").SetValue(form, rows);
             field("_page_count").SetValue(form, rows.Length);
             field("_page_i").SetValue(form, 0);
@@ -99,6 +99,25 @@ namespace Secretary.Tests
             return pages.Take(pages.Length - 1).ToArray();
         }
 
+        static string Words(string s)
+        {
+            return Regex.Replace(s, @"\s+", " ").Trim();
+        }
+
+        // One page a row, with the row's competition, name, place and category each on a line.
+        internal static void AssertPages(string[] pages, DSPrint.PrintDataRow[] rows)
+        {
+            Assert.Equal(rows.Length, pages.Length);
+            for (int i = 0; i < rows.Length; i++)
+            {
+                var lines = pages[i].Split('\n').Select(Words).ToArray();
+                Assert.Contains(Words(rows[i].Compet), lines);
+                Assert.Contains(Words(rows[i].Name), lines);
+                Assert.Contains(rows[i].Place, lines);
+                Assert.Contains(Words(rows[i].Categ), lines);
+            }
+        }
+
         [Fact]
         public void DiplomaList_ShowsPlaceNameAndCategoryOfEachRow()
         {
@@ -117,10 +136,8 @@ namespace Secretary.Tests
             var rows = Field<DSPrint>("dsPrint1").PrintData.ToArray();
             var pages = PrintPdf(form, rows);
 
-            Assert.Equal(2, pages.Length);
             Assert.Equal(2, Field<int>("_diploma_i"));
-            Assert.Contains("Иванов Иван", pages[0]);
-            Assert.Contains("Сидоров Пётр", pages[1]);
+            AssertPages(pages, rows);
             // The second page is exactly the diploma of the second row printed on its own.
             Assert.Equal(new[] { pages[1] }, PrintPdf(form, new[] { rows[1] }));
         }

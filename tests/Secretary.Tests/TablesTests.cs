@@ -1,5 +1,3 @@
-using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,47 +8,6 @@ using Xunit;
 
 public class TablesTests
 {
-    static FightersDataSet NewDataSet()
-    {
-        var ds = new FightersDataSet();
-        ((ISupportInitialize)ds).BeginInit();
-        ((ISupportInitialize)ds).EndInit();
-        ds.LoadDefault(new DateTime(2020, 5, 1));
-        return ds;
-    }
-
-    static FightersDataSet.КлубыRow AddClub(FightersDataSet ds)
-    {
-        var region = ds.Регионы.NewРегионыRow();
-        region.Название = "Регион";
-        ds.Регионы.AddРегионыRow(region);
-        var club = ds.Клубы.NewКлубыRow();
-        club.Клуб = "Клуб";
-        club.Регион = region.id;
-        ds.Клубы.AddКлубыRow(club);
-        return club;
-    }
-
-    // A sparring fighter whose entered and category values fall exactly into categ.
-    static FightersDataSet.УчастникиRow AddFighter(FightersDataSet ds, FightersDataSet.КлубыRow club, FightersDataSet.КатегорииRow categ, string name)
-    {
-        var weight = categ.ВесRow;
-        var qualif = weight.КвалификацияRow;
-        var age = qualif.ВозрастRow;
-        var f = ds.Участники.NewУчастникиRow();
-        f.Ф = name; f.И = "И"; f.О = "О"; f.Тренер = "Т";
-        f.Пол = age.Пол;
-        f.ДатаРождения = ds.Соревнования.Compet.Дата.AddYears(-age.Макс);
-        f.Возр = f.ВозрС = f.ВозрТ = age.Макс;
-        f.Квал = f.КвалС = f.КвалТ = qualif.Макс;
-        f.Вес = f.ВесС = weight.Макс;
-        f.Клуб = club.id;
-        f.Спарринг = true;
-        f.Туль = false;
-        ds.Участники.AddУчастникиRow(f);
-        return f;
-    }
-
     static T Host<T>(Form form, T table, FightersDataSet ds) where T : DataTableContainer
     {
         form.Controls.Add(table);
@@ -62,9 +19,9 @@ public class TablesTests
     [Fact]
     public void RegionsTableDeleteRemovesClubsAndFighters()
     {
-        var ds = NewDataSet();
-        var club = AddClub(ds);
-        AddFighter(ds, club, ds.Категории.First(), "А");
+        var ds = DataSetTests.NewDataSet();
+        var club = DataSetTests.AddClub(ds, "Клуб");
+        MainFormTests.AddFighter(ds, club, "А", ds.Категории.First());
         using (var form = new Form())
         {
             var table = Host(form, new RegionsTable(), ds);
@@ -78,11 +35,11 @@ public class TablesTests
     [Fact]
     public void CategsTableAddRedrawsCategory()
     {
-        var ds = NewDataSet();
-        var club = AddClub(ds);
+        var ds = DataSetTests.NewDataSet();
+        var club = DataSetTests.AddClub(ds, "Клуб");
         var categ = ds.Категории.First();
-        AddFighter(ds, club, categ, "А");
-        AddFighter(ds, club, categ, "Б");
+        MainFormTests.AddFighter(ds, club, "А", categ);
+        MainFormTests.AddFighter(ds, club, "Б", categ);
         var before = categ.GetChildRows("FK_Категории_Бои");
         using (var form = new Form())
         {
@@ -98,11 +55,11 @@ public class TablesTests
     [Fact]
     public void CategsComposeViewListsFighterWithoutPair()
     {
-        var ds = NewDataSet();
-        var club = AddClub(ds);
-        var fighter = AddFighter(ds, club, ds.Категории.First(), "А");
-        AddFighter(ds, club, ds.Категории.Skip(1).First(), "Б");
-        AddFighter(ds, club, ds.Категории.Skip(1).First(), "В");
+        var ds = DataSetTests.NewDataSet();
+        var club = DataSetTests.AddClub(ds, "Клуб");
+        var fighter = MainFormTests.AddFighter(ds, club, "А", ds.Категории.First());
+        MainFormTests.AddFighter(ds, club, "Б", ds.Категории.Skip(1).First());
+        MainFormTests.AddFighter(ds, club, "В", ds.Категории.Skip(1).First());
         using (var view = new CategsComposeView(new BindingSource { DataSource = ds }))
         {
             view.Show();

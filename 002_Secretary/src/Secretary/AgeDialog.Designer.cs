@@ -81,7 +81,7 @@ namespace Secretary
             this.tbMax.Name = "tbMax";
             this.tbMax.Size = new System.Drawing.Size(80, 20);
             this.tbMax.TabIndex = 1;
-            this.tbMax.Validating += new System.ComponentModel.CancelEventHandler(this.tbMax_Validating);
+            this.tbMax.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateNumber);
             this.tbMax.Validated += new System.EventHandler(this.Age_Validated);
             // 
             // label3

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
@@ -24,17 +23,6 @@ namespace Secretary
             row["Соревнование"] = DS.Соревнования.Compet.id;
         }
 
-        private void tbMax_Validating(object sender, CancelEventArgs e)
-        {
-            if (!ushort.TryParse(tbMax.Text, out _))
-            {
-                e.Cancel = true;
-                SetError(tbMax, $"Должно быть число от {ushort.MinValue} до {ushort.MaxValue}.");
-                return;
-            }
-            Validate(sender, e);
-        }
-
         /// <summary>
         /// The range starts above the next lower bracket of the gender, or at the competition's
         /// minimum age: 13 and 15 give "14-15 лет".
@@ -46,10 +34,7 @@ namespace Secretary
             int max = (int)DR["Макс"];
             int gender = (int)DR["Пол"];
             var compet = DS.Соревнования.Compet;
-            int prev = DT == DS.Возраст ? compet.СпаррингВозрастМин : compet.ТульВозрастМин;
-            foreach (DataRow r in DT.Rows)
-                if (r != DR && r.RowState != DataRowState.Deleted && (int)r["Пол"] == gender && (int)r["Макс"] < max)
-                    prev = Math.Max(prev, (int)r["Макс"] + 1);
+            int prev = RangeStart("Пол", DT == DS.Возраст ? compet.СпаррингВозрастМин : compet.ТульВозрастМин);
             DR["АлПол"] = FightersDataSet.GetGenderAliase(gender, max);
             DR["АлВозр"] = FightersDataSet.GetAgeAliase(max, prev);
         }

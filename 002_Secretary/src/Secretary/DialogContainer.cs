@@ -71,6 +71,34 @@ namespace Secretary
         }
 
         /// <summary>
+        /// Validate for a field that takes a ushort.
+        /// </summary>
+        internal void ValidateNumber(object sender, CancelEventArgs e)
+        {
+            Control c = (Control)sender;
+            if (!ushort.TryParse(c.Text, out _))
+            {
+                e.Cancel = true;
+                SetError(c, $"Должно быть число от {ushort.MinValue} до {ushort.MaxValue}.");
+                return;
+            }
+            Validate(sender, e);
+        }
+
+        /// <summary>
+        /// Start of the bracket's range: one above the highest lower Макс among the other rows of
+        /// the same group, or start.
+        /// </summary>
+        internal int RangeStart(string groupColumn, int start)
+        {
+            int max = (int)DR["Макс"];
+            foreach (DataRow r in DT.Rows)
+                if (r != DR && r.RowState != DataRowState.Deleted && (int)r[groupColumn] == (int)DR[groupColumn] && (int)r["Макс"] < max)
+                    start = Math.Max(start, (int)r["Макс"] + 1);
+            return start;
+        }
+
+        /// <summary>
         /// The derived designers set bsDT.DataMember after this constructor, so the row is chosen
         /// here. The edited row stays in edit mode until OK or close.
         /// </summary>

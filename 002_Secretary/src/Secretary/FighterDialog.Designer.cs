@@ -215,7 +215,7 @@ namespace Secretary
             this.tbWeight.Name = "tbWeight";
             this.tbWeight.Size = new System.Drawing.Size(80, 20);
             this.tbWeight.TabIndex = 6;
-            this.tbWeight.Validating += new System.ComponentModel.CancelEventHandler(this.tbWeight_Validating);
+            this.tbWeight.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateNumber);
             this.tbWeight.Validated += new System.EventHandler(this.Fighter_Validated);
             // 
             // label8

@@ -64,17 +64,6 @@ namespace Secretary
             Fighter.Возр = FightersDataSet.GetAge(DS.Соревнования.Compet.Дата, Fighter.ДатаРождения);
         }
 
-        private void tbWeight_Validating(object sender, CancelEventArgs e)
-        {
-            if (!ushort.TryParse(tbWeight.Text, out _))
-            {
-                e.Cancel = true;
-                SetError(tbWeight, $"Должно быть число от {ushort.MinValue} до {ushort.MaxValue}.");
-                return;
-            }
-            Validate(sender, e);
-        }
-
         private void Fighter_Validated(object sender, EventArgs e)
         {
             UpdateCategs();

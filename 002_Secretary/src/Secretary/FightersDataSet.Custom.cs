@@ -86,6 +86,15 @@ namespace Secretary
         }
 
         /// <summary>
+        /// Asks the table's Changing rule about row; true cancels.
+        /// </summary>
+        private static bool Cancelled(ChangingEventhandler1 changing, DataTable table, DataRow row, ChangingType cht) {
+            bool cancel = false;
+            changing?.Invoke(table, row, ref cancel, cht);
+            return cancel;
+        }
+
+        /// <summary>
         /// Each row is asked while it can still be read, and only the rows not cancelled are
         /// deleted. The deletions and their cascades are accepted at once; then, if anything
         /// went, the handlers in deleted are raised.
@@ -188,11 +197,11 @@ namespace Secretary
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => { bool cancel = false; Changing(this, e.Row, ref cancel, cht); return cancel; }), Changed, CommonChanged);
+                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => Cancelled(Changing, this, e.Row, cht)), Changed, CommonChanged);
             }
 
             public void Delete(DataRow[] drs) {
-                DeleteRows(drs, row => { bool cancel = false; Changing?.Invoke(this, row, ref cancel, ChangingType.Delete); return cancel; }, Changed, CommonChanged);
+                DeleteRows(drs, row => Cancelled(Changing, this, row, ChangingType.Delete), Changed, CommonChanged);
             }
 
             public string GetFilter(КвалификацияRow[] rows) {
@@ -208,11 +217,11 @@ namespace Secretary
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => { bool cancel = false; Changing(this, e.Row, ref cancel, cht); return cancel; }), Changed, CommonChanged);
+                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => Cancelled(Changing, this, e.Row, cht)), Changed, CommonChanged);
             }
 
             public void Delete(DataRow[] drs) {
-                DeleteRows(drs, row => { bool cancel = false; Changing?.Invoke(this, row, ref cancel, ChangingType.Delete); return cancel; }, Changed, CommonChanged);
+                DeleteRows(drs, row => Cancelled(Changing, this, row, ChangingType.Delete), Changed, CommonChanged);
             }
 
             public string GetFilter(ВозрастRow[] rows) {
@@ -228,11 +237,11 @@ namespace Secretary
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => { bool cancel = false; Changing(this, e.Row, ref cancel, cht); return cancel; }), Changed, CommonChanged);
+                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => Cancelled(Changing, this, e.Row, cht)), Changed, CommonChanged);
             }
 
             public void Delete(DataRow[] drs) {
-                DeleteRows(drs, row => { bool cancel = false; Changing?.Invoke(this, row, ref cancel, ChangingType.Delete); return cancel; }, Changed, CommonChanged);
+                DeleteRows(drs, row => Cancelled(Changing, this, row, ChangingType.Delete), Changed, CommonChanged);
             }
 
             public string GetFilter(ПолRow[] rows) {
@@ -248,11 +257,11 @@ namespace Secretary
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => { bool cancel = false; Changing(this, e.Row, ref cancel, cht); return cancel; }), Changed, CommonChanged);
+                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => Cancelled(Changing, this, e.Row, cht)), Changed, CommonChanged);
             }
 
             public void Delete(DataRow[] drs) {
-                DeleteRows(drs, row => { bool cancel = false; Changing?.Invoke(this, row, ref cancel, ChangingType.Delete); return cancel; }, Changed, CommonChanged);
+                DeleteRows(drs, row => Cancelled(Changing, this, row, ChangingType.Delete), Changed, CommonChanged);
             }
 
             public string GetFilter(ВозрастТRow[] rows) {
@@ -268,11 +277,11 @@ namespace Secretary
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => { bool cancel = false; Changing(this, e.Row, ref cancel, cht); return cancel; }), Changed, CommonChanged);
+                ApplyChange(e, Changing == null ? null : new Func<ChangingType, bool>(cht => Cancelled(Changing, this, e.Row, cht)), Changed, CommonChanged);
             }
 
             public void Delete(DataRow[] drs) {
-                DeleteRows(drs, row => { bool cancel = false; Changing?.Invoke(this, row, ref cancel, ChangingType.Delete); return cancel; }, Changed, CommonChanged);
+                DeleteRows(drs, row => Cancelled(Changing, this, row, ChangingType.Delete), Changed, CommonChanged);
             }
 
             public string GetFilter(ПолRow row) {

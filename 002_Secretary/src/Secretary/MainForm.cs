@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using System.Linq.Expressions;
-using Secretary.Controls;
 using System;
 using System.Data;
 using System.IO;

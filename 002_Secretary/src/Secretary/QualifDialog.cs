@@ -35,10 +35,7 @@ namespace Secretary
                 return;
             int max = (int)DR["Макс"];
             int age = (int)DR["Возраст"];
-            int prev = (int)DS.Tables[bsAges.DataMember].Rows.Find(age)["КвалификацияМин"];
-            foreach (DataRow r in DT.Rows)
-                if (r != DR && r.RowState != DataRowState.Deleted && (int)r["Возраст"] == age && (int)r["Макс"] < max)
-                    prev = Math.Max(prev, (int)r["Макс"] + 1);
+            int prev = RangeStart("Возраст", (int)DS.Tables[bsAges.DataMember].Rows.Find(age)["КвалификацияМин"]);
             DR["АлКвал"] = DT == DS.Квалификация ? FightersDataSet.GetQualifRangeAliase(max, prev) : FightersDataSet.GetQualifTulAliase(max, prev);
         }
     }

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
@@ -20,17 +19,6 @@ namespace Secretary
         {
             base.InitNewRow(row);
             ((FightersDataSet.ВесRow)row).АлВес = string.Empty;
-        }
-
-        private void tbMax_Validating(object sender, CancelEventArgs e)
-        {
-            if (!ushort.TryParse(tbMax.Text, out _))
-            {
-                e.Cancel = true;
-                SetError(tbMax, $"Должно быть число от {ushort.MinValue} до {ushort.MaxValue}.");
-                return;
-            }
-            Validate(sender, e);
         }
     }
 }

@@ -1,6 +1,4 @@
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Secretary.Views
