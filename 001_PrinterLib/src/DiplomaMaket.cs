@@ -132,10 +132,13 @@ namespace PrinterLib
         private void button4_Click(object sender, EventArgs e)
         {
             // Reset reloads settings at scale 100 and then reapplies the user's zoom to the
-            // restored layout.
+            // restored layout. Mono does not refresh bound controls on Reset, so they read again.
             var v = trackBar1.Value;
             trackBar1.Value = 100;
             Settings.Default.Reset();
+            foreach (Control c in diploma1.Controls.Cast<Control>().Concat(new[] { diploma1 }))
+                foreach (Binding b in c.DataBindings)
+                    b.ReadValue();
             LoadDiplomaBackground();
             trackBar1.Value = v;
         }

@@ -163,4 +163,69 @@ public class DialogTests
         Assert.Equal("Москва", ds.Регионы.Single().Название);
         Assert.Null(ds.GetChanges());
     }
+
+    // A refused field does not keep the focus from «Отмена».
+    [Fact]
+    public void CancelIsReachedFromRefusedField()
+    {
+        var ds = DataSetTests.NewDataSet();
+        using (var dlg = new RegionDialog(new BindingSource { DataSource = ds }, null))
+        {
+            dlg.Show();
+            Find<TextBox>(dlg, "tbRegion").Focus();
+            var cancel = Find<Button>(dlg, "bCancel");
+            cancel.Focus();
+            Assert.Same(cancel, dlg.ActiveControl);
+            dlg.Close();
+        }
+        Assert.Empty(ds.Регионы);
+    }
+
+    // The 16-pixel error mark right of each field stays inside the dialog.
+    [Theory]
+    [InlineData("Region")]
+    [InlineData("Club")]
+    [InlineData("Fighter")]
+    [InlineData("Age")]
+    [InlineData("Qualif")]
+    [InlineData("Weight")]
+    public void ErrorMarksFitInDialog(string dialog)
+    {
+        var ds = DataSetTests.NewDataSet();
+        var bs = new BindingSource { DataSource = ds };
+        Form dlg;
+        switch (dialog)
+        {
+            case "Region": dlg = new RegionDialog(bs, null); break;
+            case "Club": dlg = new ClubDialog(bs, null, AddRegion(ds, "Регион")); break;
+            case "Fighter": dlg = new FighterDialog(bs, null); break;
+            case "Age": dlg = new AgeDialog(bs, "Возраст", null); break;
+            case "Qualif": dlg = new QualifDialog(bs, "Квалификация", null, ds.Возраст.First()); break;
+            default: dlg = new WeightDialog(bs, null, ds.Квалификация.First()); break;
+        }
+        using (dlg)
+        {
+            dlg.Show();
+            foreach (var c in dlg.Controls.OfType<Control>().Where(c => c is TextBox || c is ComboBox))
+                Assert.True(c.Right + Errors(dlg).GetIconPadding(c) + 16 <= dlg.ClientSize.Width, c.Name);
+            dlg.Close();
+        }
+    }
+
+    // The sparring categories a fighter can be moved up to read differently.
+    [Fact]
+    public void SparringCategoryChoicesDiffer()
+    {
+        var ds = DataSetTests.NewDataSet();
+        var f = AddFighterThroughDialog(ds, AddClub(ds), ds.Категории.First());
+        using (var dlg = new FighterDialog(new BindingSource { DataSource = ds }, f))
+        {
+            dlg.Show();
+            var cb = Find<ComboBox>(dlg, "cbCategSparring");
+            var texts = cb.Items.Cast<object>().Select(cb.GetItemText).ToArray();
+            Assert.True(texts.Length > 1);
+            Assert.Equal(texts.Distinct(), texts);
+            dlg.Close();
+        }
+    }
 }

@@ -129,4 +129,25 @@ public class MainFormTests
             Assert.Equal("Без спарринга: 1", label.Text);
         }
     }
+
+    // With a gender filter on, the tab counts the qualifications it shows out of all of them.
+    [Theory]
+    [InlineData("sparringPanel1", "Квалификация")]
+    [InlineData("tulPanel1", "КвалификацияТ")]
+    public void TabCountsShownRowsOutOfAll(string panel, string table)
+    {
+        using (var form = new MainForm())
+        {
+            form.Show();
+            var ds = DS(form);
+            var p = Field<DSControl>(form, panel);
+            Field<RadioButton>(p, "rbGenderMale").PerformClick();
+            if (table == "Квалификация")
+                ds.Квалификация.AddКвалификацияRow(ds.ВидыКвалификаций.Gyp1, ds.Возраст.First(q => q.Пол == ds.Пол.Female.id), false, "");
+            else
+                ds.КвалификацияТ.AddКвалификацияТRow(ds.ВидыКвалификаций.Gyp1, ds.ВозрастТ.First(q => q.Пол == ds.Пол.Female.id), false, "");
+            var shown = Field<BindingSource>(Field<object>(p, "qualifsTable1"), "BsDT").Count;
+            Assert.Equal($"Квалификации ({shown} из {ds.Tables[table].Rows.Count})", Field<TabPage>(p, "tpQualifications").Text);
+        }
+    }
 }

@@ -171,6 +171,24 @@ namespace Secretary.Tests
         }
 
         [Fact]
+        public void Reset_BringsBackDefaultLayout()
+        {
+            var trackBar = Field<TrackBar>("trackBar1");
+            var name = Field<Caption>("c_Name");
+            trackBar.Value = 100;
+            var bounds = name.Bounds;
+            name.Location = new Point(bounds.X + 30, bounds.Y + 20);
+            name.Size = new Size(bounds.Width - 10, bounds.Height + 5);
+            trackBar.Value = 150;
+
+            Call("button4_Click", null, EventArgs.Empty);
+            Assert.Equal(150, trackBar.Value);
+            trackBar.Value = 100;
+            Assert.Equal(bounds, name.Bounds);
+            Assert.Equal(bounds.Location, (Point)Settings["NameLoc"]);
+        }
+
+        [Fact]
         public void Background_IsKeptInSettingsAndCleared()
         {
             var file = Path.Combine(Temp, "bg.png");

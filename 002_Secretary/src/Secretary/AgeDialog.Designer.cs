@@ -103,7 +103,7 @@ namespace Secretary
             this.cbQualifMin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbQualifMin.Location = new System.Drawing.Point(174, 65);
             this.cbQualifMin.Name = "cbQualifMin";
-            this.cbQualifMin.Size = new System.Drawing.Size(278, 21);
+            this.cbQualifMin.Size = new System.Drawing.Size(254, 21);
             this.cbQualifMin.TabIndex = 2;
             this.cbQualifMin.ValueMember = "id";
             this.cbQualifMin.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);

@@ -49,7 +49,7 @@ namespace Secretary
             this.tbClub.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsDT, "Клуб", true));
             this.tbClub.Location = new System.Drawing.Point(75, 12);
             this.tbClub.Name = "tbClub";
-            this.tbClub.Size = new System.Drawing.Size(377, 20);
+            this.tbClub.Size = new System.Drawing.Size(353, 20);
             this.tbClub.TabIndex = 0;
             this.tbClub.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
             // 
@@ -72,7 +72,7 @@ namespace Secretary
             this.cbRegion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbRegion.Location = new System.Drawing.Point(75, 38);
             this.cbRegion.Name = "cbRegion";
-            this.cbRegion.Size = new System.Drawing.Size(377, 21);
+            this.cbRegion.Size = new System.Drawing.Size(353, 21);
             this.cbRegion.TabIndex = 1;
             this.cbRegion.ValueMember = "id";
             this.cbRegion.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);

@@ -58,6 +58,7 @@ namespace Secretary
             // 
             // flpButtons
             // 
+            this.flpButtons.CausesValidation = false;
             this.flpButtons.Controls.Add(this.bCancel);
             this.flpButtons.Controls.Add(this.bOK);
             this.flpButtons.Dock = System.Windows.Forms.DockStyle.Bottom;

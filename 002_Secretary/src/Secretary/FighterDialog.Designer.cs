@@ -88,7 +88,7 @@ namespace Secretary
             this.tbF.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsDT, "Ф", true));
             this.tbF.Location = new System.Drawing.Point(130, 12);
             this.tbF.Name = "tbF";
-            this.tbF.Size = new System.Drawing.Size(322, 20);
+            this.tbF.Size = new System.Drawing.Size(298, 20);
             this.tbF.TabIndex = 0;
             this.tbF.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
             // 
@@ -108,7 +108,7 @@ namespace Secretary
             this.tbI.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsDT, "И", true));
             this.tbI.Location = new System.Drawing.Point(130, 38);
             this.tbI.Name = "tbI";
-            this.tbI.Size = new System.Drawing.Size(322, 20);
+            this.tbI.Size = new System.Drawing.Size(298, 20);
             this.tbI.TabIndex = 1;
             this.tbI.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
             // 
@@ -128,7 +128,7 @@ namespace Secretary
             this.tbO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsDT, "О", true));
             this.tbO.Location = new System.Drawing.Point(130, 64);
             this.tbO.Name = "tbO";
-            this.tbO.Size = new System.Drawing.Size(322, 20);
+            this.tbO.Size = new System.Drawing.Size(298, 20);
             this.tbO.TabIndex = 2;
             // 
             // label4
@@ -193,7 +193,7 @@ namespace Secretary
             this.cbQualif.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbQualif.Location = new System.Drawing.Point(130, 142);
             this.cbQualif.Name = "cbQualif";
-            this.cbQualif.Size = new System.Drawing.Size(322, 21);
+            this.cbQualif.Size = new System.Drawing.Size(298, 21);
             this.cbQualif.TabIndex = 5;
             this.cbQualif.ValueMember = "id";
             this.cbQualif.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
@@ -237,7 +237,7 @@ namespace Secretary
             this.cbClub.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbClub.Location = new System.Drawing.Point(130, 194);
             this.cbClub.Name = "cbClub";
-            this.cbClub.Size = new System.Drawing.Size(322, 21);
+            this.cbClub.Size = new System.Drawing.Size(298, 21);
             this.cbClub.TabIndex = 7;
             this.cbClub.ValueMember = "id";
             this.cbClub.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
@@ -258,7 +258,7 @@ namespace Secretary
             this.tbTrainer.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsDT, "Тренер", true));
             this.tbTrainer.Location = new System.Drawing.Point(130, 220);
             this.tbTrainer.Name = "tbTrainer";
-            this.tbTrainer.Size = new System.Drawing.Size(322, 20);
+            this.tbTrainer.Size = new System.Drawing.Size(298, 20);
             this.tbTrainer.TabIndex = 8;
             // 
             // chbSparring
@@ -298,11 +298,11 @@ namespace Secretary
             // 
             this.cbCategSparring.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbCategSparring.DisplayMember = "Название";
+            this.cbCategSparring.DisplayMember = "Код";
             this.cbCategSparring.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCategSparring.Location = new System.Drawing.Point(130, 272);
             this.cbCategSparring.Name = "cbCategSparring";
-            this.cbCategSparring.Size = new System.Drawing.Size(322, 21);
+            this.cbCategSparring.Size = new System.Drawing.Size(298, 21);
             this.cbCategSparring.TabIndex = 11;
             this.cbCategSparring.SelectionChangeCommitted += new System.EventHandler(this.cbCategSparring_SelectionChangeCommitted);
             // 
@@ -323,7 +323,7 @@ namespace Secretary
             this.cbCategTul.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCategTul.Location = new System.Drawing.Point(130, 298);
             this.cbCategTul.Name = "cbCategTul";
-            this.cbCategTul.Size = new System.Drawing.Size(322, 21);
+            this.cbCategTul.Size = new System.Drawing.Size(298, 21);
             this.cbCategTul.TabIndex = 12;
             this.cbCategTul.SelectionChangeCommitted += new System.EventHandler(this.cbCategTul_SelectionChangeCommitted);
             // 

@@ -55,7 +55,7 @@ namespace Secretary
             this.cbAge.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAge.Location = new System.Drawing.Point(174, 12);
             this.cbAge.Name = "cbAge";
-            this.cbAge.Size = new System.Drawing.Size(278, 21);
+            this.cbAge.Size = new System.Drawing.Size(254, 21);
             this.cbAge.TabIndex = 0;
             this.cbAge.ValueMember = "id";
             this.cbAge.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
@@ -85,7 +85,7 @@ namespace Secretary
             this.cbMax.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMax.Location = new System.Drawing.Point(174, 39);
             this.cbMax.Name = "cbMax";
-            this.cbMax.Size = new System.Drawing.Size(278, 21);
+            this.cbMax.Size = new System.Drawing.Size(254, 21);
             this.cbMax.TabIndex = 1;
             this.cbMax.ValueMember = "id";
             this.cbMax.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);

@@ -54,7 +54,7 @@ namespace Secretary
             this.cbQualif.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbQualif.Location = new System.Drawing.Point(174, 12);
             this.cbQualif.Name = "cbQualif";
-            this.cbQualif.Size = new System.Drawing.Size(278, 21);
+            this.cbQualif.Size = new System.Drawing.Size(254, 21);
             this.cbQualif.TabIndex = 0;
             this.cbQualif.ValueMember = "id";
             this.cbQualif.Validating += new System.ComponentModel.CancelEventHandler(this.Validate);
@@ -98,7 +98,7 @@ namespace Secretary
             this.tbAlias.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsDT, "АлВес", true));
             this.tbAlias.Location = new System.Drawing.Point(174, 65);
             this.tbAlias.Name = "tbAlias";
-            this.tbAlias.Size = new System.Drawing.Size(278, 20);
+            this.tbAlias.Size = new System.Drawing.Size(254, 20);
             this.tbAlias.TabIndex = 2;
             // 
             // WeightDialog

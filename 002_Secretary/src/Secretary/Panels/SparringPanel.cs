@@ -52,16 +52,16 @@ namespace Secretary.Panels {
 		/// caption follows either the filter or the data changing.
 		/// </summary>
 		private void BsDT_ListChanged4(object sender, ListChangedEventArgs e) {
-			ShowTextTabPage(tpCategs, (BindingSource)sender, bsCategs); 
+			ShowTextTabPage(tpCategs, categsTable1.BsDT, bsCategs); 
 		}
 		private void BsDT_ListChanged3(object sender, ListChangedEventArgs e) {
-			ShowTextTabPage(tpWeights, (BindingSource)sender, bsWeights); 
+			ShowTextTabPage(tpWeights, weightsTable1.BsDT, bsWeights); 
 		}
 		private void BsDT_ListChanged2(object sender, ListChangedEventArgs e) {
-			ShowTextTabPage(tpQualifications, (BindingSource)sender, bsQualifs); 
+			ShowTextTabPage(tpQualifications, qualifsTable1.BsDT, bsQualifs); 
 		}
 		private void BsDT_ListChanged1(object sender, ListChangedEventArgs e) {
-			ShowTextTabPage(tpAges, (BindingSource)sender, bsAges); 
+			ShowTextTabPage(tpAges, agesTable1.BsDT, bsAges); 
 		}
 		/// <summary>
 		/// The tables and the total-count sources get the data set only at run time; in the

@@ -74,15 +74,14 @@ namespace Secretary.Panels
 			}
 		}
 		void BsDT_ListChanged4(object sender, ListChangedEventArgs e) {
-			// The sender is whichever list fired, and it is compared against the unfiltered list.
-			// When the unfiltered list fires, both counts match and the short form is shown.
-			ShowTextTabPage(tpCategs, sender as BindingSource, bsCategs);
+			// Whichever list fired, the table's own (filtered) list is compared with the unfiltered one.
+			ShowTextTabPage(tpCategs, categsTTable1.BsDT, bsCategs);
 		}
 		void BsDT_ListChanged2(object sender, ListChangedEventArgs e) {
-			ShowTextTabPage(tpQualifications, sender as BindingSource, bsQualifs);
+			ShowTextTabPage(tpQualifications, qualifsTable1.BsDT, bsQualifs);
 		}
 		void BsDT_ListChanged1(object sender, ListChangedEventArgs e) {
-			ShowTextTabPage(tpAges, sender as BindingSource, bsAges);
+			ShowTextTabPage(tpAges, agesTable1.BsDT, bsAges);
 		}
 
 		void TulPanel_Load(object sender, EventArgs e) {
