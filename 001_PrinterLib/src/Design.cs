@@ -55,11 +55,13 @@ namespace PrinterLib {
                     c.Cursor = Cursors.SizeNWSE;
                 else
                     c.Cursor = Cursors.SizeAll;
-                ControlPaint.DrawSizeGrip(c.CreateGraphics()
-                    , Color.Yellow
-                    , new Rectangle(new Point(c.Width - resizingMargin, c.Height - resizingMargin)
-                        , new Size(resizingMargin, resizingMargin)));
-                ControlPaint.DrawBorder(c.CreateGraphics(), c.ClientRectangle, Color.Black, ButtonBorderStyle.Dashed);
+                using (Graphics g = c.CreateGraphics()) {
+                    ControlPaint.DrawSizeGrip(g
+                        , Color.Yellow
+                        , new Rectangle(new Point(c.Width - resizingMargin, c.Height - resizingMargin)
+                            , new Size(resizingMargin, resizingMargin)));
+                    ControlPaint.DrawBorder(g, c.ClientRectangle, Color.Black, ButtonBorderStyle.Dashed);
+                }
                 return;
             }
             Rectangle r = c.Bounds;
@@ -130,10 +132,12 @@ namespace PrinterLib {
         }
         public void OnPaint(object sender, PaintEventArgs e) {
             Control c = sender as Control;
-            StringFormat f = new StringFormat();
-            f.Alignment = StringAlignment.Center;
-            f.LineAlignment = StringAlignment.Far;
-            e.Graphics.DrawString(c.Text, c.Font, new SolidBrush(c.ForeColor), c.ClientRectangle, f);
+            using (StringFormat f = new StringFormat())
+            using (SolidBrush b = new SolidBrush(c.ForeColor)) {
+                f.Alignment = StringAlignment.Center;
+                f.LineAlignment = StringAlignment.Far;
+                e.Graphics.DrawString(c.Text, c.Font, b, c.ClientRectangle, f);
+            }
         }
         public void Scale(Control c, float factor) {
             _scale = factor;

@@ -65,16 +65,16 @@ namespace PrinterLib
             try
             {
                 // An empty or unreadable setting ends in the catch, so the preview is left with no
-                // background.
-                using (var ms = new MemoryStream(Convert.FromBase64String(Settings.Default.DiplBackground)))
-                {
-                    wm = Image.FromStream(ms);
-                }
+                // background. The stream stays open for the image's whole life, as GDI+ needs.
+                wm = Image.FromStream(new MemoryStream(Convert.FromBase64String(Settings.Default.DiplBackground)));
             }
             catch (Exception)
             {
             }
+            var old = diploma1.BackgroundImage;
             diploma1.BackgroundImage = wm;
+            if (old != null)
+                old.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -150,7 +150,7 @@ namespace PrinterLib
             else
             {
                 var drv = bindingSource1.Current as DataRowView;
-                _drs = new DSPrint.PrintDataRow[1] { drv.Row as DSPrint.PrintDataRow };
+                _drs = drv == null ? new DSPrint.PrintDataRow[0] : new DSPrint.PrintDataRow[1] { drv.Row as DSPrint.PrintDataRow };
             }            
 
             if (printDialog1.ShowDialog() != DialogResult.OK)
@@ -167,7 +167,7 @@ namespace PrinterLib
             }
             else
             {
-                _doc_count = 1;
+                _doc_count = Math.Min(1, _drs.Length);
                 _page_count = _drs.Length;
             }
             
@@ -246,13 +246,14 @@ namespace PrinterLib
             if (diploma1.BackgroundImage != null)
             {
                 // The image is fitted inside the layout by its larger ratio, then scaled to paper
-                // by factor and centred, which matches the Zoom layout of the preview.
+                // by factor and centred on the scaled layout, which matches the Zoom layout of the
+                // preview and the captions placed from the top-left corner.
                 float bg_factor = (float)diploma1.BackgroundImage.Width / size.Width;
                 float bg_f_h = (float)diploma1.BackgroundImage.Height / size.Height;
                 bg_factor = bg_factor > bg_f_h ? bg_factor : bg_f_h;
                 Size s = new SizeF(diploma1.BackgroundImage.Width / (bg_factor * factor), diploma1.BackgroundImage.Height / (bg_factor * factor)).ToSize();
-                int x = (e.PageSettings.PaperSize.Width - s.Width)/2;
-                int y = (e.PageSettings.PaperSize.Height - s.Height)/2;
+                int x = ((int)Math.Round(size.Width / factor) - s.Width)/2;
+                int y = ((int)Math.Round(size.Height / factor) - s.Height)/2;
                 Point l = new Point(x, y);
                 e.Graphics.DrawImage(diploma1.BackgroundImage, new Rectangle(l, s));
             }
@@ -269,9 +270,10 @@ namespace PrinterLib
                 sf.LineAlignment = StringAlignment.Far;
                 float widthBound = (int)Math.Round(captionSizes[i].Width / factor);
                 float heightBound = (int)Math.Round(captionSizes[i].Height / factor);
-                e.Graphics.DrawString(captionValues[i], 
-                    new Font(captionFonts[i].Name, captionFonts[i].SizeInPoints / factor / 0.72f, captionFonts[i].Style), 
-                    new SolidBrush(Color.Black), new Rectangle(pt, new SizeF(widthBound, heightBound).ToSize()), sf);
+                using (Font font = new Font(captionFonts[i].Name, captionFonts[i].SizeInPoints / factor / 0.72f, captionFonts[i].Style))
+                    e.Graphics.DrawString(captionValues[i], font,
+                        Brushes.Black, new Rectangle(pt, new SizeF(widthBound, heightBound).ToSize()), sf);
+                sf.Dispose();
             }
             // In combined mode one call prints one page and the next row; HasMorePages stays true
             // until every row has been printed.

@@ -142,6 +142,62 @@ namespace Secretary.Tests
             Assert.Equal(new[] { pages[1] }, PrintPdf(form, new[] { rows[1] }));
         }
 
+        // Printing with no row to print gives no page and no error, for all rows as for the
+        // selected one; the print dialog is answered OK.
+        [Theory]
+        [InlineData("rbAll")]
+        [InlineData("rbSelected")]
+        public void Print_WithoutRowsPrintsNothing(string choice)
+        {
+            using (var empty = new DiplomaMaket(new DSPrint.PrintDataDataTable()))
+            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
+            {
+                empty.Show();
+                Application.DoEvents();
+                ((RadioButton)typeof(DiplomaMaket).GetField(choice, Any).GetValue(empty)).Checked = true;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                        dialog.AcceptButton.PerformClick();
+                };
+                timer.Start();
+                typeof(DiplomaMaket).GetMethod("bPrint_Click", Any).Invoke(empty, new object[] { null, EventArgs.Empty });
+                Assert.Equal(0, typeof(DiplomaMaket).GetField("_diploma_i", Any).GetValue(empty));
+            }
+        }
+
+        // The background sits under the captions: both start at the layout's top-left corner
+        // when the layout is scaled to paper of another shape.
+        [Fact]
+        public void PrintPage_DrawsBackgroundUnderTheLayout()
+        {
+            var file = Path.Combine(Temp, "red.png");
+            using (var bmp = new Bitmap(60, 60))
+            {
+                using (var g = Graphics.FromImage(bmp))
+                    g.Clear(Color.Red);
+                bmp.Save(file, ImageFormat.Png);
+            }
+            Call("AddDiplomaBackground", file);
+            Settings["DiplSize"] = new Size(600, 600);
+            typeof(DiplomaMaket).GetField("_drs", Any).SetValue(form, Field<DSPrint>("dsPrint1").PrintData.ToArray());
+            var settings = Field<PrintDocument>("printDocument1").DefaultPageSettings;
+            var paper = settings.PaperSize;
+            using (var page = new Bitmap(paper.Width, paper.Height))
+            {
+                page.SetResolution(100, 100);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    Call("printDocument1_PrintPage", null, new PrintPageEventArgs(g, Rectangle.Empty, new Rectangle(Point.Empty, page.Size), settings));
+                }
+                // The square layout fills the paper's width and the same height from the top.
+                Assert.Equal(Color.Red.ToArgb(), page.GetPixel(10, 10).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), page.GetPixel(paper.Width - 10, paper.Width - 10).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), page.GetPixel(10, paper.Width + 10).ToArgb());
+            }
+        }
+
         [Fact]
         public void TrackBar_ScalesEveryCaptionAndBack()
         {
