@@ -105,6 +105,9 @@ public class BracketTests
             Win(battles[2], false);
             if (threePlaces) Win(battles[3], true);
             var places = Shown(table.Controls.OfType<Winners>().Single());
+            // The finished category rebuilt the bracket and let the old bouts go.
+            Assert.All(battles, b => Assert.True(b.IsDisposed));
+            battles = Battles(table);
             Assert.Equal(new[] { ds.GetFirst(categ), ds.GetSecond(categ), ds.GetThird(categ), ds.GetFourth(categ) }, places);
             Assert.Equal(new[] { Shown(battles[1])[0], Shown(battles[0])[0], Shown(battles[0])[1] }, places.Take(3));
             Assert.Equal(threePlaces ? null : Shown(battles[1])[1], places[3]);
@@ -134,6 +137,64 @@ public class BracketTests
             Assert.Equal(n, start.SelectMany(s => s).Where(f => f != null).Distinct().Count());
             Assert.All(start, s => Assert.NotNull(s[0] ?? s[1]));
             Assert.Equal(threePlaces && n > 2, (int)rows.Last()[ds.BattleTypeColumnName] == (int)BattleType.Extra);
+        }
+    }
+
+    // Bouts stored out of position order, as a file may hold them, keep their places in the
+    // bracket, and a winner still moves on to the next bout.
+    [Fact]
+    public void BoutsStoredOutOfOrderKeepTheirPlaces()
+    {
+        var categ = Drawn(4, false);
+        var ds = (FightersDataSet)categ.Table.DataSet;
+        var bouts = categ.GetChildRows("FK_Категории_Бои").OrderByDescending(r => (int)r[ds.BattlePosColumnName]).Select(r => r.ItemArray).ToArray();
+        foreach (var b in categ.GetChildRows("FK_Категории_Бои"))
+            ds.Бои.Rows.Remove(b);
+        foreach (var b in bouts)
+            ds.Бои.Rows.Add(b);
+        ds.Бои.AcceptChanges();
+        using (var form = new Form())
+        {
+            var battles = Battles(Show(form, categ));
+            var red = Shown(battles[0])[0];
+            var blue = Shown(battles[1])[1];
+            Assert.True(battles[2].Left > battles[0].Left);
+            Win(battles[0], true);
+            Win(battles[1], false);
+            Assert.Equal(new[] { red, blue }, Shown(battles[2]));
+        }
+    }
+
+    // A bye's empty side cannot win, by double-click as by the menu.
+    [Fact]
+    public void EmptySideCannotWin()
+    {
+        var categ = Drawn(3, true);
+        var ds = (FightersDataSet)categ.Table.DataSet;
+        using (var form = new Form())
+        {
+            var battles = Battles(Show(form, categ));
+            var bye = battles.Take(2).Single(b => Shown(b).Contains(null));
+            var row = categ.GetChildRows("FK_Категории_Бои").Single(r => (int)r[ds.BattlePosColumnName] == (int)bye.Tag);
+            Win(bye, Shown(bye)[0] == null);
+            Assert.Equal(BattleStatus.Other, (BattleStatus)row[ds.BattleStatusColumnName]);
+        }
+    }
+
+    // The bracket's lines leave the paint's Graphics whole for whoever paints after them.
+    [Fact]
+    public void PaintKeepsGraphicsForLaterHandlers()
+    {
+        var categ = Drawn(4, false);
+        using (var form = new Form())
+        {
+            var table = Show(form, categ);
+            Exception failed = null;
+            int painted = 0;
+            table.Paint += (s, e) => { painted++; try { e.Graphics.FillRectangle(System.Drawing.Brushes.White, 0, 0, 1, 1); } catch (Exception ex) { failed = ex; } };
+            table.Refresh();
+            Assert.Equal(1, painted);
+            Assert.Null(failed);
         }
     }
 

@@ -119,6 +119,7 @@ namespace Secretary
         private void LoadPreviewStamp(TableLayoutPanel tlp)
         {
             Image im = null;
+            Image old = tlp.BackgroundImage;
             try
             {
                 byte[] data = null;
@@ -135,18 +136,17 @@ namespace Secretary
                     data = DS.Соревнования.Compet.ПГлСек;
                 }
                 // An empty or non-image byte array makes Image.FromStream throw; the catch below
-                // turns that into "no preview".
-                using (MemoryStream ms = new MemoryStream(data))
-                {
-                    im = Image.FromStream(ms);
-                    tlp.BackgroundImage = im;
-                }
+                // turns that into "no preview". The stream stays open for the image's whole life.
+                im = Image.FromStream(new MemoryStream(data));
+                tlp.BackgroundImage = im;
             }
             catch (Exception ) { }
             // Assigned again outside the try so a failed decode, a null array or an empty array
             // (as left by the clear buttons) leaves the panel with no image rather than the
             // previous one.
             tlp.BackgroundImage = im;
+            if (old != null)
+                old.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -190,7 +190,10 @@ namespace Secretary
 
                            
                 }
-                catch(Exception ) { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
         }
 

@@ -373,8 +373,8 @@ namespace Secretary {
                 Jereb(categ, jereb_type, fighters, isThreePlaces, ref battles, ((FightersDataSet)categ.Table.DataSet).Бои);
                 ((FightersDataSet)categ.Table.DataSet).Бои.Merge(battles, true);
                 ((FightersDataSet)categ.Table.DataSet).Бои.AcceptChanges();
-                categ.EndEdit();
             }
+            categ.EndEdit();
         }
         
         private static void Jereb(FightersDataSet.КатегорииТRow categ, FightersDataSet.ТипыЖеребRow jereb_type, bool isThreePlaces){
@@ -388,8 +388,8 @@ namespace Secretary {
                 Jereb(categ, jereb_type, fighters, isThreePlaces, ref battles, ((FightersDataSet)categ.Table.DataSet).БоиТ);
                 ((FightersDataSet)categ.Table.DataSet).БоиТ.Merge(battles, true);
                 ((FightersDataSet)categ.Table.DataSet).БоиТ.AcceptChanges();
-                categ.EndEdit();
             }
+            categ.EndEdit();
         }
         
         public static int GetAge(DateTime compet, DateTime bd){

@@ -262,7 +262,6 @@ namespace Secretary {
                     var club = find.КлубыRow;
                     var region = club.РегионыRow;
                     var row = table.NewСоставКатRow();
-                    row.Номер = (++num).ToString();
                     row.ФИ = String.Format("{0} {1}", find.Ф, find.И);
                     row.Клуб = String.Format("{0} ({1})", club.Клуб, region.Название);
                     row.Тренер = find.Тренер;
@@ -272,6 +271,7 @@ namespace Secretary {
                 foreach (var group in groups) {
                     var finds_in_club = group.OrderBy(x => x.ФИ).ToArray();
                     foreach (var find_in_club in finds_in_club) {
+                        find_in_club.Номер = (++num).ToString();
                         table.AddСоставКатRow(find_in_club);
                     }
                 }

@@ -536,7 +536,7 @@ namespace Secretary
                     // category stays the same still has that category's draw reset if the club
                     // changes, because the draw depends on club membership.
                     if (club_proposed != null) {
-                        if ((int)club_current != (int)club_proposed) {
+                        if (!club_proposed.Equals(club_current)) {
                             categs.Add(category_current);
                         }
                     }
@@ -552,7 +552,7 @@ namespace Secretary
             if (category_tul_current != null || category_tul_proposed != null) {
                 if (category_tul_current == category_tul_proposed) {
                     if (club_proposed != null) {
-                        if ((int)club_current != (int)club_proposed) {
+                        if (!club_proposed.Equals(club_current)) {
                             categs_tul.Add(category_tul_current);
                         }
                     }

@@ -22,19 +22,20 @@ namespace TournamentTableControls
         {
             InitializeComponent();
 
-            bsBattle.CurrentChanged += BsBattle_CurrentChanged;
+            bsBattle.CurrentItemChanged += BsBattle_CurrentChanged;
         }
 
         protected override void OnHandleDestroyed(EventArgs e)
         {
             base.OnHandleDestroyed(e);
 
-            bsBattle.CurrentChanged -= BsBattle_CurrentChanged;
+            bsBattle.CurrentItemChanged -= BsBattle_CurrentChanged;
         }
 
 
         /// <summary>
-        /// Refreshes both fighter panels whenever the filtered binding yields a row. Detached or
+        /// Refreshes both fighter panels whenever the filtered binding yields a row or that row
+        /// changes, as when a winner moves in from an earlier bout. Detached or
         /// deleted rows are skipped because their fields cannot be read. A competitor id that is
         /// not in Участники leaves that side null, which blanks the panel.
         /// </summary>
@@ -156,7 +157,7 @@ namespace TournamentTableControls
             // The whole category is read back as an array indexed by bracket position; the grid's
             // Get*Pos values are used as indexes into it, so the array must hold exactly one row
             // per position.
-            DataRow[] categBattles = _battleRow.Table.Select($"{set.BattleCategColumnName}={_battleRow[set.BattleCategColumnName]}", $"{set.BattleCategColumnName} ASC");
+            DataRow[] categBattles = _battleRow.Table.Select($"{set.BattleCategColumnName}={_battleRow[set.BattleCategColumnName]}", $"{set.BattlePosColumnName} ASC");
 
             TournamentGrid grid = new TournamentGrid(categBattles.Length);
 
@@ -208,7 +209,7 @@ namespace TournamentTableControls
         {
             FightersDataSet set = (FightersDataSet)_battleRow.Table.DataSet;
 
-            DataRow[] battles = _battleRow.Table.Select($"{set.BattleCategColumnName}={_battleRow[set.BattleCategColumnName]}", $"{set.BattleCategColumnName} ASC");
+            DataRow[] battles = _battleRow.Table.Select($"{set.BattleCategColumnName}={_battleRow[set.BattleCategColumnName]}", $"{set.BattlePosColumnName} ASC");
 
             TournamentGrid grid = new TournamentGrid(battles.Length);
 
@@ -313,11 +314,12 @@ namespace TournamentTableControls
 
         /// <summary>
         /// Double-clicking a competitor makes them the winner, under the same bracket check as the
-        /// menu, but without the menu's check for re-selecting the current winner.
+        /// menu and, like the menu, not for a side with no competitor, but without the menu's
+        /// check for re-selecting the current winner.
         /// </summary>
         private void fighterRed_DoubleClick(object sender, EventArgs e)
         {
-            if (CanSetCancelWinner())
+            if (fighterRed.DataRow != null && CanSetCancelWinner())
             {
                 tsmiSetRedWinner_Click(tsmiSetRedWinner, EventArgs.Empty);
             }
@@ -325,7 +327,7 @@ namespace TournamentTableControls
 
         private void fighterBlue_DoubleClick(object sender, EventArgs e)
         {
-            if (CanSetCancelWinner())
+            if (fighterBlue.DataRow != null && CanSetCancelWinner())
             {
                 tsmiSetBlueWinner_Click(tsmiSetBlueWinner, EventArgs.Empty);
             }

@@ -42,6 +42,7 @@ namespace TournamentTableControls
 
                     DataRelation relationCateg = set.GetRelation(categ.Table, set.CategIdColumnName, set.BattleCategColumnName);
                     DataRow[] row = categ.GetChildRows(relationCateg);
+                    Array.Sort(row, (DataRow a, DataRow b) => { return ((int)a[set.BattlePosColumnName]).CompareTo((int)b[set.BattlePosColumnName]); });
 
                     CreateTable(row, relationCateg);
                 }
@@ -118,6 +119,12 @@ namespace TournamentTableControls
             const int interval = 10;
             const int left = 10;
 
+            for (int i = Controls.Count - 1; i >= 0; i--)
+            {
+                if (Controls[i] is Label)
+                    Controls[i].Font.Dispose();
+                Controls[i].Dispose();
+            }
             Controls.Clear();
             Refresh();
 
@@ -167,7 +174,7 @@ namespace TournamentTableControls
                 int stage = 0;
                 int pos = 0;
 
-                // Walks through the bouts in stored order. pos counts the bouts placed in the
+                // Walks through the bouts in position order. pos counts the bouts placed in the
                 // current stage, and once it reaches the stage's bout count, stage moves on. Extra
                 // bouts do not advance pos.
                 while (n < battles.Length)
@@ -308,7 +315,7 @@ namespace TournamentTableControls
                         }
                     }
 
-                    g.Dispose();
+                    pen.Dispose();
                 }
                 catch (Exception) { }
             }

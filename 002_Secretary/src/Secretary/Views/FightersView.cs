@@ -31,11 +31,13 @@ namespace Secretary.Views
         {
             FightersDataSet ds = (FightersDataSet)row.Table.DataSet;
             Init(ds, vm, ds.Участники.GetFilter(row));
+            this.Text = row[ds.Вес.НазваниеColumn].ToString();
         }
         public void Init(FightersDataSet.КвалификацияТRow row, bool vm)
         {
             FightersDataSet ds = (FightersDataSet)row.Table.DataSet;
             Init(ds, vm, ds.Участники.GetFilter(row));
+            this.Text = row.Название;
         }
         /// <summary>
         /// Unlike the row overloads, this one sets no window title.
