@@ -13,8 +13,8 @@ namespace PrinterLib {
         Rectangle _boundsOrig;
         Mode _mode;
         float _scale = 1;
-        Point _dot;
-        Rectangle _bounds2;
+        Point _downPoint;
+        Rectangle _newBounds;
         int resizingMargin = 10;
         public DesignCore(Control c) {
             _fontOrig = new Font(c.Font.FontFamily, c.Font.SizeInPoints, c.Font.Style);
@@ -43,7 +43,7 @@ namespace PrinterLib {
             // Same guard as for location: a resize done by Scale must not be stored back as the
             // unscaled size.
             if (_scale == 1)
-                _boundsOrig.Size = new Size(c.Size.Width, c.Size.Height);
+                _boundsOrig.Size = c.Size;
         }
         #region public methods
         public void OnMouseMove(object sender, MouseEventArgs e) {
@@ -68,9 +68,9 @@ namespace PrinterLib {
             // Inflate grows both sides by the mouse delta, so the frame widens by twice the drag
             // in each direction around the same centre.
             if (_mode == Mode.Resize) 
-                r.Inflate(e.X - _dot.X, e.Y - _dot.Y);
+                r.Inflate(e.X - _downPoint.X, e.Y - _downPoint.Y);
              else if (_mode == Mode.Move)
-                r.Offset(e.X - _dot.X, e.Y - _dot.Y);
+                r.Offset(e.X - _downPoint.X, e.Y - _downPoint.Y);
             int xMin = 0;   
             int xMax = c.Parent.Width;
             int yMin = 0;
@@ -80,7 +80,7 @@ namespace PrinterLib {
             int y2Min = r.Top;
             int y2Max = r.Bottom;
             // The new frame is accepted only if it lies strictly inside the parent; otherwise
-            // _bounds2 keeps the last accepted frame, which mouse-up then applies.
+            // _newBounds keeps the last accepted frame, which mouse-up then applies.
             if (x2Min > xMin && x2Max < xMax && y2Min > yMin && y2Max < yMax)
                 if (_mode == Mode.Resize) {
                     // Both size checks are strict, so a frame exactly at the minimum size is not
@@ -90,42 +90,42 @@ namespace PrinterLib {
                             // Refreshing the parent first erases the previous reversible frame
                             // before the new one is drawn.
                             c.Parent.Refresh();
-                            _bounds2 = r;
+                            _newBounds = r;
                             ControlPaint.DrawReversibleFrame(new Rectangle(c.Parent.PointToScreen(r.Location), r.Size), c.ForeColor, FrameStyle.Dashed);
                         }
                     }
                 }
                 else if (_mode == Mode.Move) {
                     c.Parent.Refresh();
-                    _bounds2 = r;
+                    _newBounds = r;
                     ControlPaint.DrawReversibleFrame(new Rectangle(c.Parent.PointToScreen(r.Location), r.Size), c.ForeColor, FrameStyle.Dashed);
                 }
         }
         
         public void OnMouseDown(object sender, MouseEventArgs e) {
             Control c = sender as Control;
-            _dot = e.Location;
+            _downPoint = e.Location;
             // Starting from the current bounds means a click without any drag leaves the element
             // where it is on mouse-up.
-            _bounds2 = c.Bounds;
+            _newBounds = c.Bounds;
             if (e.X > c.Width - resizingMargin && e.Y > c.Height - resizingMargin)
                 _mode = Mode.Resize;
             else
                 _mode = Mode.Move;
         }
         public void OnMouseUp(object sender, EventArgs e) {
-            (sender as Control).Size = _bounds2.Size;
-            (sender as Control).Location = _bounds2.Location;
+            (sender as Control).Size = _newBounds.Size;
+            (sender as Control).Location = _newBounds.Location;
             // Converts the dragged bounds back to unscaled units; at scale 1.5 a width of 150
             // becomes 100, and Round keeps repeated zooming from drifting by truncation.
-            _boundsOrig.Size = new Size((int)Math.Round(_bounds2.Width/_scale), (int)Math.Round(_bounds2.Height/_scale));
-            _boundsOrig.Location = new Point((int)Math.Round(_bounds2.Location.X/_scale), (int)Math.Round(_bounds2.Location.Y/_scale));
+            _boundsOrig.Size = new Size((int)Math.Round(_newBounds.Width/_scale), (int)Math.Round(_newBounds.Height/_scale));
+            _boundsOrig.Location = new Point((int)Math.Round(_newBounds.Location.X/_scale), (int)Math.Round(_newBounds.Location.Y/_scale));
             _mode = Mode.None;
         }
         public void OnMouseLeave(object sender, EventArgs e) {
             Control c = sender as Control;
             // Leaving the control cancels any drag in progress; a later mouse-up still applies the
-            // last _bounds2.
+            // last _newBounds.
             _mode = Mode.None;
             c.Cursor = Cursors.Default;
             c.Refresh();
@@ -149,9 +149,9 @@ namespace PrinterLib {
             // Child elements that implement IScaleble are scaled with the same factor, so a whole
             // layout zooms together.
             foreach (Control ct in c.Controls) {
-                IScaleble im = (ct as Control) as IScaleble;
-                if (im != null)
-                    im.ScaleMy(_scale);
+                IScaleble scalable = ct as IScaleble;
+                if (scalable != null)
+                    scalable.ScaleMy(_scale);
             }
         }
         #endregion

@@ -38,14 +38,9 @@ namespace PrinterLib
             try
             {
                 var rawData = File.ReadAllBytes(fn);
-                var imageData = string.Empty;
-                using (var ms = new MemoryStream(rawData))
-                {
-                    imageData = Convert.ToBase64String(ms.ToArray());
-                }
                 // The background is stored in settings as Base64 so it persists without the source
                 // file; a read failure leaves the previous value.
-                Settings.Default.DiplBackground = imageData;
+                Settings.Default.DiplBackground = Convert.ToBase64String(rawData);
             }
             catch (Exception)
             {
@@ -292,10 +287,10 @@ namespace PrinterLib
             var f = trackBar1.Value / 100f;
             foreach (var c in panel1.Controls)
             {
-                var co = c as IScaleble;
-                if (co != null)
+                var scalable = c as IScaleble;
+                if (scalable != null)
                 {
-                    co.ScaleMy(f);
+                    scalable.ScaleMy(f);
                 }
             }
         }
