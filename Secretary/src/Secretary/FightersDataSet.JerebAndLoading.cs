@@ -413,7 +413,7 @@ namespace Secretary {
 
         }
         
-        internal object GetLooserId(DataRow battle){
+        internal object GetLoserId(DataRow battle){
             object winner_id = GetWinnerId(battle);
             if (winner_id != null && winner_id != DBNull.Value){
                 var red = battle[this.BattleRedColumnName];
@@ -434,18 +434,18 @@ namespace Secretary {
             return null;
         }
         
-        internal DataRow GetLooserRow(DataRow battle)
+        internal DataRow GetLoserRow(DataRow battle)
         {
-            object looser_id = GetLooserId(battle);
-            if (looser_id != DBNull.Value){
-                return Участники.Rows.Find(looser_id);
+            object loser_id = GetLoserId(battle);
+            if (loser_id != DBNull.Value){
+                return Участники.Rows.Find(loser_id);
             }
             return null;
         }
 
-        internal DataRelation GetRelation(DataTable parent_table, string parent_cn, string chiled_cn){
+        internal DataRelation GetRelation(DataTable parent_table, string parent_cn, string child_cn){
             foreach (DataRelation relation in Relations){
-                if (relation.ParentTable == parent_table && relation.ParentColumns[0].ColumnName == parent_cn && relation.ChildColumns[0].ColumnName == chiled_cn){
+                if (relation.ParentTable == parent_table && relation.ParentColumns[0].ColumnName == parent_cn && relation.ChildColumns[0].ColumnName == child_cn){
                     return relation;
                 }
             }

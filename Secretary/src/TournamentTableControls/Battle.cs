@@ -22,14 +22,14 @@ namespace TournamentTableControls
         {
             InitializeComponent();
 
-            bsBattle.CurrentItemChanged += BsBattle_CurrentChanged;
+            bsBattle.CurrentItemChanged += BsBattle_CurrentItemChanged;
         }
 
         protected override void OnHandleDestroyed(EventArgs e)
         {
             base.OnHandleDestroyed(e);
 
-            bsBattle.CurrentItemChanged -= BsBattle_CurrentChanged;
+            bsBattle.CurrentItemChanged -= BsBattle_CurrentItemChanged;
         }
 
 
@@ -39,7 +39,7 @@ namespace TournamentTableControls
         /// deleted rows are skipped because their fields cannot be read. A competitor id that is
         /// not in Участники leaves that side null, which blanks the panel.
         /// </summary>
-        private void BsBattle_CurrentChanged(object sender, EventArgs e)
+        private void BsBattle_CurrentItemChanged(object sender, EventArgs e)
         {
             if (bsBattle.Current != null && bsBattle.Current is DataRowView)
             {
@@ -84,7 +84,7 @@ namespace TournamentTableControls
             bsBattle.DataMember = battle.Table.TableName;
             ((ISupportInitialize)bsBattle).EndInit();
             // Setting the filter after EndInit makes Current land on this row, which raises
-            // CurrentChanged and fills the fighter panels.
+            // CurrentItemChanged and fills the fighter panels.
             bsBattle.Filter = $"{battle.Table.PrimaryKey[0].ColumnName}={battle[battle.Table.PrimaryKey[0]]}";
         }
 
@@ -217,17 +217,17 @@ namespace TournamentTableControls
             BattleType battleType = (BattleType)_battleRow[set.BattleTypeColumnName];
 
             // Stays DBNull unless the status is WinRed or WinBlue.
-            object fighter = DBNull.Value;
-            object looser = DBNull.Value;
+            object winner = DBNull.Value;
+            object loser = DBNull.Value;
             if (battleStatus == BattleStatus.WinRed)
             {
-                fighter = _battleRow[set.BattleRedColumnName];
-                looser = _battleRow[set.BattleBlueColumnName];
+                winner = _battleRow[set.BattleRedColumnName];
+                loser = _battleRow[set.BattleBlueColumnName];
             }
             else if (battleStatus == BattleStatus.WinBlue)
             {
-                fighter = _battleRow[set.BattleBlueColumnName];
-                looser = _battleRow[set.BattleRedColumnName];
+                winner = _battleRow[set.BattleBlueColumnName];
+                loser = _battleRow[set.BattleRedColumnName];
             }
 
             int selPos = (int)_battleRow[set.BattlePosColumnName];
@@ -238,11 +238,11 @@ namespace TournamentTableControls
                 // обновляем следующий поединок
                 if (grid.IsRedPos(selPos))
                 {
-                    battles[nextPos][set.BattleRedColumnName] = fighter;
+                    battles[nextPos][set.BattleRedColumnName] = winner;
                 }
                 else
                 {
-                    battles[nextPos][set.BattleBlueColumnName] = fighter;
+                    battles[nextPos][set.BattleBlueColumnName] = winner;
                 }
             }
 
@@ -252,7 +252,7 @@ namespace TournamentTableControls
                 int extraPos = grid.GetExtraPos();
                 if (extraPos >= 0)
                 {
-                    battles[extraPos][set.BattleRedColumnName] = looser;
+                    battles[extraPos][set.BattleRedColumnName] = loser;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace TournamentTableControls
                 int extraPos = grid.GetExtraPos();
                 if (extraPos >= 0)
                 {
-                    battles[extraPos][set.BattleBlueColumnName] = looser;
+                    battles[extraPos][set.BattleBlueColumnName] = loser;
                 }
             }
         }

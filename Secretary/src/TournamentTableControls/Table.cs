@@ -41,10 +41,10 @@ namespace TournamentTableControls
                     FightersDataSet set = (FightersDataSet)categ.Table.DataSet;
 
                     DataRelation relationCateg = set.GetRelation(categ.Table, set.CategIdColumnName, set.BattleCategColumnName);
-                    DataRow[] row = categ.GetChildRows(relationCateg);
-                    Array.Sort(row, (DataRow a, DataRow b) => { return ((int)a[set.BattlePosColumnName]).CompareTo((int)b[set.BattlePosColumnName]); });
+                    DataRow[] battles = categ.GetChildRows(relationCateg);
+                    Array.Sort(battles, (DataRow a, DataRow b) => { return ((int)a[set.BattlePosColumnName]).CompareTo((int)b[set.BattlePosColumnName]); });
 
-                    CreateTable(row, relationCateg);
+                    CreateTable(battles, relationCateg);
                 }
             }
         }
@@ -112,12 +112,12 @@ namespace TournamentTableControls
         /// </summary>
         private void CreateTable(DataRow[] battles, DataRelation relationCateg)
         {
-            Paint -= tlPanel_Paint;
+            Paint -= Table_Paint;
 
             TournamentGrid grid = new TournamentGrid(battles.Length);
 
             const int interval = 10;
-            const int left = 10;
+            const int margin = 10;
 
             for (int i = Controls.Count - 1; i >= 0; i--)
             {
@@ -207,12 +207,12 @@ namespace TournamentTableControls
                         battle.Width = BattleWidth;
                         battle.Height = BattleHight;
                         // Vertical slot: each stage doubles the spacing, so with stage 1 and pos 0
-                        // k1 = 2·1 = 2. The bout is centred between its two feeders from stage 0,
-                        // which sit at k1 = 1 and 3.
-                        int k1 = (int)Math.Pow(2, stage - 1) * (2 * pos + 1);
+                        // slot = 2·1 = 2. The bout is centred between its two feeders from stage 0,
+                        // which sit at slot = 1 and 3.
+                        int slot = (int)Math.Pow(2, stage - 1) * (2 * pos + 1);
                         // An extra bout is drawn in the previous stage's column, shifted down by
                         // one bout height plus margin so it sits below that column's slot.
-                        battle.Location = new Point((stage - 1) * (_battleWidth + interval), k1 * (_battleHight / 2 + left) + _battleHight + left);
+                        battle.Location = new Point((stage - 1) * (_battleWidth + interval), slot * (_battleHight / 2 + margin) + _battleHight + margin);
                         Controls.Add(battle);
                     }
                     else
@@ -222,8 +222,8 @@ namespace TournamentTableControls
                         battle.Tag = battles[n][((FightersDataSet)battles[n].Table.DataSet).BattlePosColumnName];
                         battle.Width = BattleWidth;
                         battle.Height = BattleHight;
-                        int k1 = (int)Math.Pow(2, stage) * (2 * pos + 1);
-                        battle.Location = new Point(stage * (_battleWidth + interval), k1 * (_battleHight / 2 + left));
+                        int slot = (int)Math.Pow(2, stage) * (2 * pos + 1);
+                        battle.Location = new Point(stage * (_battleWidth + interval), slot * (_battleHight / 2 + margin));
                         pos++;
                         Controls.Add(battle);
                     }
@@ -232,7 +232,7 @@ namespace TournamentTableControls
                     {
                         winners.Width = BattleWidth;
                         winners.Height = 4 * _battleHight / 2;
-                        winners.Location = new Point((stage + 1) * (_battleWidth + interval) + 1, _battleHight / 2 + left);
+                        winners.Location = new Point((stage + 1) * (_battleWidth + interval) + 1, _battleHight / 2 + margin);
                         Controls.Add(winners);
                     }
 
@@ -246,7 +246,7 @@ namespace TournamentTableControls
                 }
             }
 
-            Paint += tlPanel_Paint;
+            Paint += Table_Paint;
 
             Refresh();
         }
@@ -257,7 +257,7 @@ namespace TournamentTableControls
         /// positions connect to the upper quarter of the next bout and odd positions to the lower
         /// quarter.
         /// </summary>
-        private void tlPanel_Paint(object sender, PaintEventArgs e)
+        private void Table_Paint(object sender, PaintEventArgs e)
         {
             // 3 segments line
             if (bsCateg.Current != null && bsCateg.Current is DataRowView)

@@ -90,7 +90,7 @@ namespace TournamentTableControls
             }
             FightersDataSet set = (FightersDataSet)battle.Table.DataSet;
             bool win = winner ?? (BattleType)battle[set.BattleTypeColumnName] == BattleType.Extra;
-            return (УчастникиRow)(win ? set.GetWinnerRow(battle) : set.GetLooserRow(battle));
+            return (УчастникиRow)(win ? set.GetWinnerRow(battle) : set.GetLoserRow(battle));
         }
     }
 }

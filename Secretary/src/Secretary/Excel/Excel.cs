@@ -68,22 +68,22 @@ namespace Secretary.Excel {
 		/// </summary>
 		public IXLCell AddTitle(string text) {
 			// The title goes in the first cell of a new row below the used area.
-			var sw = AddCell(null, text);
-			sw.Value = text;
-			sw.Style.Font.FontSize = 13;
-			sw.Style.Font.Bold = true;
-			return sw;
+			var cell = AddCell(null, text);
+			cell.Value = text;
+			cell.Style.Font.FontSize = 13;
+			cell.Style.Font.Bold = true;
+			return cell;
 		}
 
 		/// <summary>
 		/// Добавляет Подзаголовок.
 		/// </summary>
 		public IXLCell AddSubTitle(string text) {
-			var sw = AddCell(null, text);
-			sw.Value = text;
-			sw.Style.Font.FontSize = 12;
-			sw.Style.Font.Bold = true;
-			return sw;
+			var cell = AddCell(null, text);
+			cell.Value = text;
+			cell.Style.Font.FontSize = 12;
+			cell.Style.Font.Bold = true;
+			return cell;
 		}
 
 		/// <summary>
@@ -97,17 +97,17 @@ namespace Secretary.Excel {
 		/// Верхний колонтитул
 		/// </summary>
 		public void SetHeader(string text) {
-			var sw = _iws.PageSetup.Header.Center.AddText(text, XLHFOccurrence.AllPages);
-			sw.Bold = true;
-			sw.FontSize = 12;
+			var richText = _iws.PageSetup.Header.Center.AddText(text, XLHFOccurrence.AllPages);
+			richText.Bold = true;
+			richText.FontSize = 12;
 		}
 
 		/// <summary>
 		/// Нижний колонтитул
 		/// </summary>
 		public void SetFooter(string text) {
-			var sw = _iws.PageSetup.Footer.Center.AddText(text, XLHFOccurrence.AllPages);
-			sw.FontSize = 8;
+			var richText = _iws.PageSetup.Footer.Center.AddText(text, XLHFOccurrence.AllPages);
+			richText.FontSize = 8;
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace Secretary.Excel {
 		public IXLCell AddCellNewline(IXLCell prev_cell, object value) {
 			// Moves to column one of the row below the given cell. The previous cell must not be
 			// null.
-			var cell = ((IXLCell)prev_cell.CellBelow()).WorksheetRow().FirstCell();
+			var cell = prev_cell.CellBelow().WorksheetRow().FirstCell();
 			cell.Value = value;
 			return cell;
 		}
