@@ -16,17 +16,17 @@ namespace Secretary {
         public void CreateCategoriesSparring() {
             FightersDataSet.КатегорииDataTable newCategories = new FightersDataSet.КатегорииDataTable();
             foreach (FightersDataSet.ПолRow sex in this.Пол.Rows) {
-                Secretary.FilterBuilder fb1 = new Secretary.FilterBuilder();
-                fb1.AppendAND(this.Возраст.GetFilter(new FightersDataSet.ПолRow[] { sex }));
-                FightersDataSet.ВозрастRow[] filteredAges = (FightersDataSet.ВозрастRow[])this.Возраст.Select(fb1.ToString(), this.Возраст.МаксColumn.ColumnName + " ASC");
+                Secretary.FilterBuilder ageFilter = new Secretary.FilterBuilder();
+                ageFilter.AppendAND(this.Возраст.GetFilter(new FightersDataSet.ПолRow[] { sex }));
+                FightersDataSet.ВозрастRow[] filteredAges = (FightersDataSet.ВозрастRow[])this.Возраст.Select(ageFilter.ToString(), this.Возраст.МаксColumn.ColumnName + " ASC");
                 foreach (FightersDataSet.ВозрастRow age in filteredAges) {
                     if (age.Макс >= this.Соревнования.Compet.СпаррингВозрастМин) {
-                        string fil2 = this.Квалификация.GetFilter(new FightersDataSet.ВозрастRow[] { age });
-                        FightersDataSet.КвалификацияRow[] filteredQualifs = (FightersDataSet.КвалификацияRow[])this.Квалификация.Select(fil2, this.Квалификация.МаксColumn.ColumnName + " ASC");
+                        string qualifFilter = this.Квалификация.GetFilter(new FightersDataSet.ВозрастRow[] { age });
+                        FightersDataSet.КвалификацияRow[] filteredQualifs = (FightersDataSet.КвалификацияRow[])this.Квалификация.Select(qualifFilter, this.Квалификация.МаксColumn.ColumnName + " ASC");
                         foreach (FightersDataSet.КвалификацияRow qualif in filteredQualifs) {
                             if (qualif.Макс >= age.КвалификацияМин) {
-                                string fil3 = this.Вес.GetFilter(new FightersDataSet.КвалификацияRow[] { qualif });
-                                FightersDataSet.ВесRow[] filteredWeightCategories = (FightersDataSet.ВесRow[])this.Вес.Select(fil3, this.Вес.МаксColumn.ColumnName + " ASC");
+                                string weightFilter = this.Вес.GetFilter(new FightersDataSet.КвалификацияRow[] { qualif });
+                                FightersDataSet.ВесRow[] filteredWeightCategories = (FightersDataSet.ВесRow[])this.Вес.Select(weightFilter, this.Вес.МаксColumn.ColumnName + " ASC");
                                 for (int k = 0; k < filteredWeightCategories.Length; k++) {
                                     if (filteredWeightCategories[k].GetChildRows(this.relationFK_Вес_Категории).Length == 0) {
                                         string categName = string.Format("{0} - весовая категория {1}", age.Название, filteredWeightCategories[k].АлВес);
@@ -50,13 +50,13 @@ namespace Secretary {
         public void CreateCategoriesTul() {
             FightersDataSet.КатегорииТDataTable newCategories = new FightersDataSet.КатегорииТDataTable();
             foreach (FightersDataSet.ПолRow sex in this.Пол.Rows) {
-                Secretary.FilterBuilder fb1 = new Secretary.FilterBuilder();
-                fb1.AppendAND(this.Возраст.GetFilter(new FightersDataSet.ПолRow[] { sex }));
-                FightersDataSet.ВозрастТRow[] filteredAgesT = (FightersDataSet.ВозрастТRow[])this.ВозрастТ.Select(fb1.ToString(), this.ВозрастТ.МаксColumn.ColumnName + " ASC");
+                Secretary.FilterBuilder ageFilter = new Secretary.FilterBuilder();
+                ageFilter.AppendAND(this.Возраст.GetFilter(new FightersDataSet.ПолRow[] { sex }));
+                FightersDataSet.ВозрастТRow[] filteredAgesT = (FightersDataSet.ВозрастТRow[])this.ВозрастТ.Select(ageFilter.ToString(), this.ВозрастТ.МаксColumn.ColumnName + " ASC");
                 foreach (FightersDataSet.ВозрастТRow age in filteredAgesT) {
                     if (age.Макс >= this.Соревнования.Compet.ТульВозрастМин) {
-                        string fil2 = this.КвалификацияТ.GetFilter(new FightersDataSet.ВозрастТRow[] { age });
-                        FightersDataSet.КвалификацияТRow[] filteredQualifsT = (FightersDataSet.КвалификацияТRow[])this.КвалификацияТ.Select(fil2, this.КвалификацияТ.МаксColumn.ColumnName + " ASC");
+                        string qualifFilter = this.КвалификацияТ.GetFilter(new FightersDataSet.ВозрастТRow[] { age });
+                        FightersDataSet.КвалификацияТRow[] filteredQualifsT = (FightersDataSet.КвалификацияТRow[])this.КвалификацияТ.Select(qualifFilter, this.КвалификацияТ.МаксColumn.ColumnName + " ASC");
                         foreach (FightersDataSet.КвалификацияТRow qualif in filteredQualifsT) {
                             if (qualif.GetChildRows(this.relationКвалификацияТ_КатегорииТ).Length == 0 && qualif.Макс >= age.КвалификацияМин) {
                                 string categNameT = string.Format("формальный комплекс - {0} {1}", qualif.АлКвал, age.Название);
@@ -184,7 +184,7 @@ namespace Secretary {
         private FightersDataSet.УчастникиRow GetFirstSecond(DataRow categ, bool winner) {
             DataRelation relFKBattlesCateg = GetRelation(categ.Table, CategIdColumnName, BattleCategColumnName);
 
-            IEnumerable<DataRow> q = categ.GetChildRows(relFKBattlesCateg).Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == 1);
+            IEnumerable<DataRow> q = categ.GetChildRows(relFKBattlesCateg).Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == (int)BattleType.Final);
             if (q.Count() > 0)
             {
                 DataRow battle = q.ElementAt(0);
@@ -197,13 +197,13 @@ namespace Secretary {
             DataRelation relFKBattlesCateg = GetRelation(categ.Table, CategIdColumnName, BattleCategColumnName);
             DataRow[] battles = categ.GetChildRows(relFKBattlesCateg);
 
-            IEnumerable<DataRow> q = battles.Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == 4);
+            IEnumerable<DataRow> q = battles.Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == (int)BattleType.Extra);
             if (q.Count() > 0)
             {
                 DataRow battle = q.ElementAt(0);
                 return this.GetFighter(true, battle);
             }
-            q = battles.Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == 2);
+            q = battles.Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == (int)BattleType.HalfFinal3);
             if (q.Count() > 0)
             {
                 DataRow battle = q.ElementAt(0);
@@ -222,7 +222,7 @@ namespace Secretary {
             } else
                 return null;
             DataRelation relFKBattlesCateg = GetRelation(categ.Table, CategIdColumnName, BattleCategColumnName);
-            IEnumerable<DataRow> q = categ.GetChildRows(relFKBattlesCateg).Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == 3);
+            IEnumerable<DataRow> q = categ.GetChildRows(relFKBattlesCateg).Where(f => f.RowState != DataRowState.Deleted && (int)f[BattleTypeColumnName] == (int)BattleType.HalfFinal4);
             if (q.Count() > 0)
             {
                 DataRow battle = q.ElementAt(0);
@@ -321,20 +321,20 @@ namespace Secretary {
 
             var values = dic.OrderByDescending(q => q.Value[0]).ThenByDescending(q => q.Value[1]).ThenByDescending(q => q.Value[2]);
 
-            int len = 1, i = 1;
+            int place = 1, i = 1;
             int[] cur = null;
             foreach (var q in values) {
                 if (cur == null)
                     cur = q.Value;
                 if (cur[0] != q.Value[0] || cur[1] != q.Value[1] || cur[2] != q.Value[2]) {
-                    len++;
+                    place++;
                     cur = q.Value;
                 }
                 FightersDataSet.КлубыRow club = Клубы.FirstOrDefault(d => d.id == q.Key);
                 ret.AddКомандЗачетRow(i++, club.Клуб, q.Value[0] + "(" + q.Value[3].ToString() + ")",
                                       q.Value[1] + "(" + q.Value[4].ToString() + ")", q.Value[2].ToString(),
                                       (q.Value[0] + q.Value[1] + q.Value[2]).ToString() + "(" + (q.Value[3] + q.Value[4]).ToString() + ")",
-                                      (q.Value[0] + q.Value[1] + q.Value[2]) > 0 & len <= 3 ? len.ToString() : "-");
+                                      (q.Value[0] + q.Value[1] + q.Value[2]) > 0 & place <= 3 ? place.ToString() : "-");
             }
             ret.AcceptChanges();
             return ret;
@@ -395,7 +395,7 @@ namespace Secretary {
         public FightersDataSet.УчастникиRow[] GetFightersChangedSparring() {
             System.Collections.Generic.List<FightersDataSet.УчастникиRow> ret = new System.Collections.Generic.List<FightersDataSet.УчастникиRow>();
             foreach (FightersDataSet.УчастникиRow frow in this.Участники.Rows) {
-                if ((object)this.GetCurrentCategSparring(frow) != (object)this.GetBaseCategSparring(frow))
+                if (this.GetCurrentCategSparring(frow) != this.GetBaseCategSparring(frow))
                     ret.Add(frow);
             }
             return ret.ToArray();
@@ -404,7 +404,7 @@ namespace Secretary {
         public FightersDataSet.УчастникиRow[] GetFightersChangedTul() {
             System.Collections.Generic.List<FightersDataSet.УчастникиRow> ret = new System.Collections.Generic.List<FightersDataSet.УчастникиRow>();
             foreach (FightersDataSet.УчастникиRow frow in this.Участники.Rows) {
-                if ((object)this.GetCurrentCategTul(frow) != (object)this.GetBaseCategTul(frow))
+                if (this.GetCurrentCategTul(frow) != this.GetBaseCategTul(frow))
                     ret.Add(frow);
             }
             return ret.ToArray();
@@ -419,16 +419,16 @@ namespace Secretary {
         private FightersDataSet.УчастникиRow GetFighter(bool winner, DataRow battle) {
             object fighterid;
             if (winner) {
-                if ((int)battle[BattleStatusColumnName] == 1) {
+                if ((int)battle[BattleStatusColumnName] == (int)BattleStatus.WinRed) {
                     fighterid = battle[BattleRedColumnName].Equals(DBNull.Value) ? null : battle[BattleRedColumnName];
-                } else if ((int)battle[BattleStatusColumnName] == 2) {
+                } else if ((int)battle[BattleStatusColumnName] == (int)BattleStatus.WinBlue) {
                     fighterid = battle[BattleBlueColumnName].Equals(DBNull.Value) ? null : battle[BattleBlueColumnName];
                 } else
                     fighterid = null;
             } else
-                if ((int)battle[BattleStatusColumnName] == 1) {
+                if ((int)battle[BattleStatusColumnName] == (int)BattleStatus.WinRed) {
                     fighterid = battle[BattleBlueColumnName].Equals(DBNull.Value) ? null : battle[BattleBlueColumnName];
-                } else if ((int)battle[BattleStatusColumnName] == 2) {
+                } else if ((int)battle[BattleStatusColumnName] == (int)BattleStatus.WinBlue) {
                     fighterid = battle[BattleRedColumnName].Equals(DBNull.Value) ? null : battle[BattleRedColumnName];
                 } else
                     fighterid = null;

@@ -222,9 +222,9 @@ namespace Secretary
             List<FightersDataSet.КатегорииRow> categs = new List<КатегорииRow>();
             foreach (FightersDataSet.УчастникиRow f in fighters)
             {
-                var fc = GetCurrentCategSparring(f);
-                if (fc != null)
-                    categs.Add(fc);
+                var categ = GetCurrentCategSparring(f);
+                if (categ != null)
+                    categs.Add(categ);
             }
             return categs;
         }
@@ -233,9 +233,9 @@ namespace Secretary
             List<FightersDataSet.КатегорииТRow> categs = new List<КатегорииТRow>();
             foreach (FightersDataSet.УчастникиRow f in fighters)
             {
-                var fc = GetCurrentCategTul(f);
-                if (fc != null)
-                    categs.Add(fc);
+                var categ = GetCurrentCategTul(f);
+                if (categ != null)
+                    categs.Add(categ);
             }
             return categs;
         }
@@ -335,40 +335,40 @@ namespace Secretary
         /// </summary>
         private void Соревнования_Changing(object sender, System.Data.DataRow row, ref bool cancel)
         {
-            object old_val = GetVersion(row, Соревнования.СпаррингВозрастМинColumn.ColumnName, DataRowVersion.Original);
-            object new_val = GetVersion(row, Соревнования.СпаррингВозрастМинColumn.ColumnName, DataRowVersion.Current);
-            object old_val2 = GetVersion(row, Соревнования.ТульВозрастМинColumn.ColumnName, DataRowVersion.Original);
-            object new_val2 = GetVersion(row, Соревнования.ТульВозрастМинColumn.ColumnName, DataRowVersion.Current);
+            object old_sparring_age_min = GetVersion(row, Соревнования.СпаррингВозрастМинColumn.ColumnName, DataRowVersion.Original);
+            object new_sparring_age_min = GetVersion(row, Соревнования.СпаррингВозрастМинColumn.ColumnName, DataRowVersion.Current);
+            object old_tul_age_min = GetVersion(row, Соревнования.ТульВозрастМинColumn.ColumnName, DataRowVersion.Original);
+            object new_tul_age_min = GetVersion(row, Соревнования.ТульВозрастМинColumn.ColumnName, DataRowVersion.Current);
             // Empty arrays make RemoveCategs a no-op when the value did not change.
             ВозрастRow[] ageRows = new ВозрастRow[] { }; // только при смене возрастов
             ВозрастТRow[] ageTRows = new ВозрастТRow[] { }; // только при смене возрастов туля
-            if (new_val != null && (int)old_val != (int)new_val)
+            if (new_sparring_age_min != null && (int)old_sparring_age_min != (int)new_sparring_age_min)
                 ageRows = (ВозрастRow[])Возраст.Select(); // вызредить все возраста при смене спаринга
-            if (new_val2 != null && (int)old_val2 != (int)new_val2)
+            if (new_tul_age_min != null && (int)old_tul_age_min != (int)new_tul_age_min)
                 ageTRows = (ВозрастТRow[])ВозрастТ.Select(); // вызредить все возраста при смене туля
             // удалить категории при смене возрастов
             RemoveCategs(ageRows);
             RemoveCategs(ageTRows);
             // сделать настоящие алиасы для возрастов
-            if (new_val != null && (int)old_val != (int)new_val)
+            if (new_sparring_age_min != null && (int)old_sparring_age_min != (int)new_sparring_age_min)
             {
-                // Пол 0 and 1 are taken here as the two genders; sorting by Макс makes index 0 the
-                // youngest bracket.
-                var male_ages = Возраст.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == 0).OrderBy(q => q.Макс).ToArray();
-                var female_ages = Возраст.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == 1).OrderBy(q => q.Макс).ToArray();
+                // Only the two genders of GenderEnum are relabelled; sorting by Макс makes index 0
+                // the youngest bracket.
+                var male_ages = Возраст.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == (int)УчастникиDataTable.GenderEnum.Мужской).OrderBy(q => q.Макс).ToArray();
+                var female_ages = Возраст.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == (int)УчастникиDataTable.GenderEnum.Женский).OrderBy(q => q.Макс).ToArray();
                 if (male_ages.Count() > 0)
-                    male_ages[0].АлВозр = GetAgeAliase(male_ages[0].Макс, (int)new_val);
+                    male_ages[0].АлВозр = GetAgeAliase(male_ages[0].Макс, (int)new_sparring_age_min);
                 if (female_ages.Count() > 0)
-                    female_ages[0].АлВозр = GetAgeAliase(female_ages[0].Макс, (int)new_val);
+                    female_ages[0].АлВозр = GetAgeAliase(female_ages[0].Макс, (int)new_sparring_age_min);
             }
-            if (new_val2 != null && (int)old_val2 != (int)new_val2)
+            if (new_tul_age_min != null && (int)old_tul_age_min != (int)new_tul_age_min)
             {
-                var male_ages = ВозрастТ.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == 0).OrderBy(q => q.Макс).ToArray();
-                var female_ages = ВозрастТ.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == 1).OrderBy(q => q.Макс).ToArray();
+                var male_ages = ВозрастТ.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == (int)УчастникиDataTable.GenderEnum.Мужской).OrderBy(q => q.Макс).ToArray();
+                var female_ages = ВозрастТ.Where(q => q.RowState != DataRowState.Deleted).Where(q => q.Пол == (int)УчастникиDataTable.GenderEnum.Женский).OrderBy(q => q.Макс).ToArray();
                 if (male_ages.Count() > 0)
-                    male_ages[0].АлВозр = GetAgeAliase(male_ages[0].Макс, (int)new_val2);
+                    male_ages[0].АлВозр = GetAgeAliase(male_ages[0].Макс, (int)new_tul_age_min);
                 if (female_ages.Count() > 0)
-                    female_ages[0].АлВозр = GetAgeAliase(female_ages[0].Макс, (int)new_val2);
+                    female_ages[0].АлВозр = GetAgeAliase(female_ages[0].Макс, (int)new_tul_age_min);
             }
         }
 

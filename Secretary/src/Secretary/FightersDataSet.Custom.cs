@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Secretary
 {
     /// <summary>
-    /// Result of a bout. GetFighter reads the values 1 and 2 as literals.
+    /// Result of a bout.
     /// </summary>
     public enum BattleStatus { Other = 0, WinRed = 1, WinBlue = 2 }
 
@@ -26,7 +26,7 @@ namespace Secretary
 
         public enum ChangingType { Add, Delete, Change }
 
-        public delegate void ChangingEventhandler1(object sender, DataRow row, ref bool cancel, ChangingType cht);
+        public delegate void ChangingTypeEventhandler(object sender, DataRow row, ref bool cancel, ChangingType cht);
         public delegate void JerebSparringClearingEventHandler(object sender, string name, ref DialogResult dr);
         public delegate void JerebTulClearingEventHandler(object sender, string name, ref DialogResult dr);
         public delegate void BattleDeletingEventHandler(object sender, DataRow categ);
@@ -88,7 +88,7 @@ namespace Secretary
         /// <summary>
         /// Asks the table's Changing rule about row; true cancels.
         /// </summary>
-        private static bool Cancelled(ChangingEventhandler1 changing, DataTable table, DataRow row, ChangingType cht) {
+        private static bool Cancelled(ChangingTypeEventhandler changing, DataTable table, DataRow row, ChangingType cht) {
             bool cancel = false;
             changing?.Invoke(table, row, ref cancel, cht);
             return cancel;
@@ -191,7 +191,7 @@ namespace Secretary
 
         partial class ВесDataTable
         {
-            public event ChangingEventhandler1 Changing;
+            public event ChangingTypeEventhandler Changing;
             public event EventHandler Changed;
             public event EventHandler CommonChanged;
 
@@ -211,7 +211,7 @@ namespace Secretary
 
         partial class КвалификацияDataTable
         {
-            public event ChangingEventhandler1 Changing;
+            public event ChangingTypeEventhandler Changing;
             public event EventHandler Changed;
             public event EventHandler CommonChanged;
 
@@ -231,7 +231,7 @@ namespace Secretary
 
         partial class ВозрастDataTable
         {
-            public event ChangingEventhandler1 Changing;
+            public event ChangingTypeEventhandler Changing;
             public event EventHandler Changed;
             public event EventHandler CommonChanged;
 
@@ -251,7 +251,7 @@ namespace Secretary
 
         partial class КвалификацияТDataTable
         {
-            public event ChangingEventhandler1 Changing;
+            public event ChangingTypeEventhandler Changing;
             public event EventHandler Changed;
             public event EventHandler CommonChanged;
 
@@ -271,7 +271,7 @@ namespace Secretary
 
         partial class ВозрастТDataTable
         {
-            public event ChangingEventhandler1 Changing;
+            public event ChangingTypeEventhandler Changing;
             public event EventHandler Changed;
             public event EventHandler CommonChanged;
 
@@ -366,8 +366,8 @@ namespace Secretary
                 var parent = (FightersDataSet)this.DataSet;
                 var rows = new List<УчастникиRow>();
                 foreach (УчастникиRow row in this.Select(this.GetFilterSparring(false))) {
-                    var r2 = parent.GetCurrentCategSparring(row);
-                    if (r2 == null || r2.id != parent.GetBaseCategSparring(row).id) {
+                    var current_categ = parent.GetCurrentCategSparring(row);
+                    if (current_categ == null || current_categ.id != parent.GetBaseCategSparring(row).id) {
                         rows.Add(row);
                     }
                 }

@@ -11,9 +11,6 @@ namespace Secretary {
             ПолRow male = Пол.Male;
             ПолRow female = Пол.Female;
 
-            ПрограммыRow spar_prog = Программы.Sparring;
-            ПрограммыRow tul_prog = Программы.Tul;
-
             ClearDataCompet(compet_date);
 
             СоревнованияRow compet = Соревнования.Compet;
@@ -192,8 +189,8 @@ namespace Secretary {
         {
             if ((e.Action & System.Data.DataRowAction.Change) != 0)
             {
-                БоиRow[] brs = (БоиRow[])e.Row.КатегорииRow.GetChildRows(this.relationFK_Категории_Бои);
-                if (brs.Count(q => q.Статус != BattleStatus.Other) == brs.Length)//ВСЕ бои уже проведены
+                БоиRow[] battles = (БоиRow[])e.Row.КатегорииRow.GetChildRows(this.relationFK_Категории_Бои);
+                if (battles.Count(q => q.Статус != BattleStatus.Other) == battles.Length)//ВСЕ бои уже проведены
                 {
                     if (!e.Row.КатегорииRow.Завершено)
                     {
@@ -216,8 +213,8 @@ namespace Secretary {
         {
             if ((e.Action & System.Data.DataRowAction.Change) != 0)
             {
-                БоиТRow[] brs = (БоиТRow[])e.Row.КатегорииТRow.GetChildRows(this.relationFK_КатегорииТ_БоиТ);
-                if (brs.Count(q => q.Статус != BattleStatus.Other) == brs.Length)//ВСЕ бои уже проведены
+                БоиТRow[] battles = (БоиТRow[])e.Row.КатегорииТRow.GetChildRows(this.relationFK_КатегорииТ_БоиТ);
+                if (battles.Count(q => q.Статус != BattleStatus.Other) == battles.Length)//ВСЕ бои уже проведены
                 {
                     if (!e.Row.КатегорииТRow.Завершено)
                     {
@@ -238,15 +235,15 @@ namespace Secretary {
 
         private void AddEvents()
         {
-            Вес.Changing += new ChangingEventhandler1(Вес_Changing);
+            Вес.Changing += new ChangingTypeEventhandler(Вес_Changing);
             Вес.Changed += new System.EventHandler(Вес_Changed);
-            Квалификация.Changing += new ChangingEventhandler1(Квалификация_Changing);
+            Квалификация.Changing += new ChangingTypeEventhandler(Квалификация_Changing);
             Квалификация.Changed += new System.EventHandler(Вес_Changed);
-            Возраст.Changing += new ChangingEventhandler1(Возраст_Changing);
+            Возраст.Changing += new ChangingTypeEventhandler(Возраст_Changing);
             Возраст.Changed += new System.EventHandler(Вес_Changed);
-            КвалификацияТ.Changing += new ChangingEventhandler1(КвалификацияТ_Changing);
+            КвалификацияТ.Changing += new ChangingTypeEventhandler(КвалификацияТ_Changing);
             КвалификацияТ.Changed += new System.EventHandler(КвалификацияТ_Changed);
-            ВозрастТ.Changing += new ChangingEventhandler1(ВозрастТ_Changing);
+            ВозрастТ.Changing += new ChangingTypeEventhandler(ВозрастТ_Changing);
             ВозрастТ.Changed += new System.EventHandler(КвалификацияТ_Changed);
             Участники.Changing += new УчастникиDataTable.ChangingEventhandler(Участники_Changing);
             Участники.Changed += new System.EventHandler(Участники_Changed);
@@ -279,15 +276,15 @@ namespace Secretary {
 
         private void RemoveEvents()
         {
-            Вес.Changing -= new ChangingEventhandler1(Вес_Changing);
+            Вес.Changing -= new ChangingTypeEventhandler(Вес_Changing);
             Вес.Changed -= new System.EventHandler(Вес_Changed);
-            Квалификация.Changing -= new ChangingEventhandler1(Квалификация_Changing);
+            Квалификация.Changing -= new ChangingTypeEventhandler(Квалификация_Changing);
             Квалификация.Changed -= new System.EventHandler(Вес_Changed);
-            Возраст.Changing -= new ChangingEventhandler1(Возраст_Changing);
+            Возраст.Changing -= new ChangingTypeEventhandler(Возраст_Changing);
             Возраст.Changed -= new System.EventHandler(Вес_Changed);
-            КвалификацияТ.Changing -= new ChangingEventhandler1(КвалификацияТ_Changing);
+            КвалификацияТ.Changing -= new ChangingTypeEventhandler(КвалификацияТ_Changing);
             КвалификацияТ.Changed -= new System.EventHandler(КвалификацияТ_Changed);
-            ВозрастТ.Changing -= new ChangingEventhandler1(ВозрастТ_Changing);
+            ВозрастТ.Changing -= new ChangingTypeEventhandler(ВозрастТ_Changing);
             ВозрастТ.Changed -= new System.EventHandler(КвалификацияТ_Changed);
             Участники.Changing -= new УчастникиDataTable.ChangingEventhandler(Участники_Changing);
             Участники.Changed -= new System.EventHandler(Участники_Changed);
@@ -339,21 +336,21 @@ namespace Secretary {
                     genders = new ПолRow[] { ((ВозрастRow)row).ПолRow };
                 else if ((int)qualif_min_current != (int)qualif_min_proposed)
                 {
-                    ВозрастRow tvr = (ВозрастRow)row;
-                    if (cancel = !RequestJereb(new ВозрастRow[] { tvr }, ref resConfirm))
+                    ВозрастRow age = (ВозрастRow)row;
+                    if (cancel = !RequestJereb(new ВозрастRow[] { age }, ref resConfirm))
                         return;
                     else
                     {
-                        if (IsJereb(tvr) && JerebSparringClearing != null)
+                        if (IsJereb(age) && JerebSparringClearing != null)
                         {
-                            JerebSparringClearing(this, tvr.Название, ref resConfirm);
+                            JerebSparringClearing(this, age.Название, ref resConfirm);
                             if (resConfirm != DialogResult.OK)
                             {
                                 cancel = true;
                                 return;
                             }
                         }
-                        RemoveCategs(new ВозрастRow[] { tvr });
+                        RemoveCategs(new ВозрастRow[] { age });
                         return;
                     }
                 }

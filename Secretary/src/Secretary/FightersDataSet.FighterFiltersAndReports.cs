@@ -50,12 +50,12 @@ namespace Secretary {
                 var age_max = qualif.ВозрастТRow.Макс;
                 var prev_age = parent.ВозрастТ.Where(q => q.RowState != System.Data.DataRowState.Deleted && q.Пол == gender.id).OrderBy(q => q.Макс).Where(q => q.Макс < age_max).LastOrDefault();
                 var prev_qualif = parent.КвалификацияТ.Where(q => q.RowState != System.Data.DataRowState.Deleted && q.Возраст == age.id).OrderBy(q => q.Макс).Where(q => q.Макс < qualif_max).LastOrDefault();
-                var qualif_rang_page_min = prev_qualif != null ? prev_qualif.Макс : age.КвалификацияМин - 1;
-                var age_rang_page_min = prev_age != null ? prev_age.Макс : parent.Соревнования.Compet.ТульВозрастМин - 1;
+                var qualif_range_min = prev_qualif != null ? prev_qualif.Макс : age.КвалификацияМин - 1;
+                var age_range_min = prev_age != null ? prev_age.Макс : parent.Соревнования.Compet.ТульВозрастМин - 1;
                 var strb = new System.Text.StringBuilder();
-                strb.AppendFormat("({0}>{1} AND {0}<={2})", ВозрТColumn.ColumnName, age_rang_page_min, age_max);
+                strb.AppendFormat("({0}>{1} AND {0}<={2})", ВозрТColumn.ColumnName, age_range_min, age_max);
                 strb.Append(" AND ");
-                strb.AppendFormat("({0}>{1} AND {0}<={2})", КвалТColumn.ColumnName, qualif_rang_page_min, qualif_max);
+                strb.AppendFormat("({0}>{1} AND {0}<={2})", КвалТColumn.ColumnName, qualif_range_min, qualif_max);
                 return strb.ToString();
             }
             /// <summary>
@@ -74,14 +74,14 @@ namespace Secretary {
                         foreach (var age in ages) {
                             var qualifs = parent.КвалификацияТ.Where(q => q.RowState != System.Data.DataRowState.Deleted && q.Возраст == age.id).OrderBy(q => q.Макс);
                             if (qualifs.Count() > 0) {
-                                var qualif_max = age.Макс;
-                                var prev_age = ages.LastOrDefault(q => q.Макс < qualif_max);
-                                var age_rang_page_min = prev_age != null ? prev_age.Макс : parent.Соревнования.Compet.ТульВозрастМин - 1;
+                                var age_max = age.Макс;
+                                var prev_age = ages.LastOrDefault(q => q.Макс < age_max);
+                                var age_range_min = prev_age != null ? prev_age.Макс : parent.Соревнования.Compet.ТульВозрастМин - 1;
                                 if (ages.Count() > 1) {
                                     if (strb_filter_age.Length > 0) { strb_filter_age.Append(" OR "); }
                                     strb_filter_age.Append("(");
                                 }
-                                strb_filter_age.AppendFormat("({0}>{1} AND {0}<={2})", ВозрColumn.ColumnName, age_rang_page_min, qualif_max);
+                                strb_filter_age.AppendFormat("({0}>{1} AND {0}<={2})", ВозрColumn.ColumnName, age_range_min, age_max);
                                 strb_filter_age.Append(" AND ");
                                 strb_filter_age.AppendFormat("({0}>={1} AND {0}<={2})", КвалColumn.ColumnName, age.КвалификацияМин, qualifs.Last().Макс);
                                 if (ages.Count() > 1) {
@@ -128,8 +128,6 @@ namespace Secretary {
                 // отбираем все квалификации в группе + возрастные группы
                 var filterByParams = this.GetFilterByParams(qualif);
                 if (filterByParams.Length > 0) {
-                    var parent = (FightersDataSet)qualif.Table.DataSet;
-
                     // вносим поля в фильтр
                     var gender = qualif.ВозрастТRow.ПолRow;
                     var strb = new System.Text.StringBuilder();
@@ -150,9 +148,9 @@ namespace Secretary {
                 var parent = (FightersDataSet)this.DataSet;
                 var rows = new System.Collections.Generic.List<УчастникиRow>();
                 foreach (УчастникиRow row in parent.Участники.Select(this.GetFilterByParamsTul(false))) {
-                    var r1 = parent.GetBaseCategTul(row);
-                    var r2 = parent.GetCurrentCategTul(row);
-                    if (r2 == null || r2.id != r1.id) {
+                    var base_categ = parent.GetBaseCategTul(row);
+                    var current_categ = parent.GetCurrentCategTul(row);
+                    if (current_categ == null || current_categ.id != base_categ.id) {
                         rows.Add(row);
                     }
                 }
@@ -188,7 +186,6 @@ namespace Secretary {
             /// <param name="row"></param>
             /// <returns></returns>
             public string GetFilter(FightersDataSet.УчастникиRow row) {
-                var parent = (FightersDataSet)this.DataSet;
                 if (row != null) {
                     // вносим поля в фильтр
                     var filter_builder = new FilterBuilder(this.idColumn.ColumnName, row.id);
@@ -200,7 +197,6 @@ namespace Secretary {
             /// Получить фильтр для определенного набора участников
             /// </summary>
             public string GetFilter(FightersDataSet.УчастникиRow[] rows) {
-                var parent = (FightersDataSet)this.DataSet;
                 if (rows != null && rows.Length > 0) {
                     var filter_builder = new FilterBuilder();
                     foreach(var row in rows) {
@@ -228,7 +224,6 @@ namespace Secretary {
             /// <returns></returns>
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
             public System.Data.DataTable[] ToExcel_ComposeCategTable(FightersDataSet.КатегорииRow[] categs) {
-                var parent = (FightersDataSet)this.DataSet;
                 var tables = new System.Data.DataTable[categs.Length];
                 for (int i = 0; i < tables.Length; ++i) {
                     tables[i] = this.ToExcel_ComposeCategTable(this.GetFilter(categs[i].ВесRow));
@@ -240,7 +235,6 @@ namespace Secretary {
             /// </summary>
             /// <returns></returns>
             public System.Data.DataTable[] ToExcel_ComposeCategTable(FightersDataSet.КатегорииТRow[] categs) {
-                var parent = (FightersDataSet)this.DataSet;
                 var tables = new System.Data.DataTable[categs.Length];
                 for (int i = 0; i < tables.Length; ++i) {
                     tables[i] = this.ToExcel_ComposeCategTable(this.GetFilter(categs[i].КвалификацияТRow));
@@ -252,7 +246,6 @@ namespace Secretary {
             /// </summary>
             /// <returns></returns>
             private FightersDataSet.СоставКатDataTable ToExcel_ComposeCategTable(string filter) {
-                var parent = (FightersDataSet)this.DataSet;
                 var table = new FightersDataSet.СоставКатDataTable();
                 var list = new System.Collections.Generic.List<СоставКатRow>();
                 // группируем по клубам и сортируем по фио
@@ -282,7 +275,6 @@ namespace Secretary {
             /// </summary>
             /// <returns></returns>
             public System.Data.DataTable ToExcel_FightersTable(string filter) {
-                var parent = (FightersDataSet)this.DataSet;
                 var table = new FightersDataSet.ЗаявкаDataTable();
                 // группируем по клубам и сортируем по фио
                 var finds = (FightersDataSet.УчастникиRow[])this.Select(filter);
@@ -297,7 +289,6 @@ namespace Secretary {
                 foreach (var find in finds) {
                     var club = find.КлубыRow;
                     var region = club.РегионыRow;
-                    var compet = parent.Соревнования.Compet;
                     var reestrRow = find.ВидыКвалификацийRowByFK_ВидыКвалификаций_Участники;
                     table.Rows.Add(
                         find.ФИО,
@@ -315,7 +306,6 @@ namespace Secretary {
             }
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
             public FightersDataSet.ЗаявкаРефериDataTable ToExcel_RefereeTable(FightersDataSet.КатегорииRow[] categs) {
-                var parent = (FightersDataSet)this.DataSet;
                 var table = new FightersDataSet.ЗаявкаРефериDataTable();
                 var list = new System.Collections.Generic.List<ЗаявкаРефериRow>();
                 foreach (var categ in categs) {

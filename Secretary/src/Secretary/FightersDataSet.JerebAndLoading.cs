@@ -178,7 +178,7 @@ namespace Secretary {
             this.СоставКатС.ФИColumn.Expression = "Parent(Участники_СоставКатС).Ф+\' \'+Parent(Участники_СоставКатС).И+\' \'";
         }
         
-        private static УчастникиRow [] RandomFighters3(УчастникиRow [] fighters, int pul_size){
+        private static УчастникиRow [] ArrangeFightersRandomly(УчастникиRow [] fighters, int pul_size){
             УчастникиRow[] pul_fighters = new УчастникиRow[pul_size];
             if (fighters.Length > 0){
                 Random random = new Random();
@@ -198,14 +198,13 @@ namespace Secretary {
                     int free_places_num = pul_size - fighters.Length;
                     for (int i = 0; i < free_places_num; i++){
                         int pul_pos = i * division_factor/free_places_num;
-                        УчастникиRow zero = null;
-                        pul_fcs[pul_pos].Add(zero);
+                        pul_fcs[pul_pos].Add(null);
                     }
                 }
                 
-                foreach (var c in by_clubs){
-                    for (int f = 0; f < c.Count(); f++){
-                        УчастникиRow blue = c.ElementAt(f);
+                foreach (var club in by_clubs){
+                    for (int f = 0; f < club.Count(); f++){
+                        УчастникиRow fighter = club.ElementAt(f);
 
                         int desired_pul_pos = random.Next(0, division_factor);
 
@@ -216,14 +215,14 @@ namespace Secretary {
                                 if (min_pos <= -1){
                                     min_pos = i;
                                 }
-                                if (!pul_fcs[i].Exists(x => x != null && x.Клуб == blue.Клуб)){
+                                if (!pul_fcs[i].Exists(x => x != null && x.Клуб == fighter.Клуб)){
                                     min_pos = i;
                                     if (i >= desired_pul_pos)
                                         break;
                                 }
                             }
                         }
-                        pul_fcs[min_pos].Add(blue);
+                        pul_fcs[min_pos].Add(fighter);
                     }
                 }
 
@@ -238,13 +237,11 @@ namespace Secretary {
             return pul_fighters;
         }
         
-        private static УчастникиRow [] RandomFighters4(УчастникиRow [] fighters, int pul_size){
+        private static УчастникиRow [] ArrangeFightersEvenly(УчастникиRow [] fighters, int pul_size){
             Random rand = new Random();
             List<УчастникиRow> combs = new List<УчастникиRow>();
             УчастникиRow[] fcs = new УчастникиRow[pul_size];
             if (fighters.Length > 0){
-                УчастникиRow zero = null;
-
                 int max_club = fighters.Max(x => x.Клуб)+1;
                 fighters.CopyTo(fcs, 0);
                 var table = new УчастникиDataTable();
@@ -294,7 +291,7 @@ namespace Secretary {
                 
                 for (int i = 0; i < combs.Count; i++){
                     if (combs[i].Клуб == max_club)
-                        combs[i] = zero;
+                        combs[i] = null;
                 }
             }
             
@@ -302,15 +299,14 @@ namespace Secretary {
         }
         
         private static void Jereb(DataRow categ, ТипыЖеребRow jereb_type, УчастникиRow [] fighters, bool isThreePlaces, ref DataTable battles, DataTable containerBattles){
-            Random rand = new Random();
             Tournament.TournamentGrid grid = new Tournament.TournamentGrid(fighters.Length, isThreePlaces);
 
             FightersDataSet ds = (FightersDataSet)categ.Table.DataSet;
             if (jereb_type == ds.ТипыЖереб.Evenly){
-                fighters = RandomFighters4(fighters, grid.PulSize);
+                fighters = ArrangeFightersEvenly(fighters, grid.PulSize);
             }
             else{
-                fighters = RandomFighters3(fighters, grid.PulSize);
+                fighters = ArrangeFightersRandomly(fighters, grid.PulSize);
             }
             for (int battle_pos = 0; battle_pos < grid.BattlesNumber; battle_pos++){
                 DataRow battle = battles.NewRow();
@@ -370,9 +366,9 @@ namespace Secretary {
             categ.Количество = fighters.Count();
             if (fighters.Length > 0){
                 DataTable battles = new БоиDataTable();
-                Jereb(categ, jereb_type, fighters, isThreePlaces, ref battles, ((FightersDataSet)categ.Table.DataSet).Бои);
-                ((FightersDataSet)categ.Table.DataSet).Бои.Merge(battles, true);
-                ((FightersDataSet)categ.Table.DataSet).Бои.AcceptChanges();
+                Jereb(categ, jereb_type, fighters, isThreePlaces, ref battles, ds.Бои);
+                ds.Бои.Merge(battles, true);
+                ds.Бои.AcceptChanges();
             }
             categ.EndEdit();
         }
@@ -385,9 +381,9 @@ namespace Secretary {
             categ.Количество = fighters.Count();
             if (fighters.Length > 0){
                 DataTable battles = new БоиТDataTable();
-                Jereb(categ, jereb_type, fighters, isThreePlaces, ref battles, ((FightersDataSet)categ.Table.DataSet).БоиТ);
-                ((FightersDataSet)categ.Table.DataSet).БоиТ.Merge(battles, true);
-                ((FightersDataSet)categ.Table.DataSet).БоиТ.AcceptChanges();
+                Jereb(categ, jereb_type, fighters, isThreePlaces, ref battles, ds.БоиТ);
+                ds.БоиТ.Merge(battles, true);
+                ds.БоиТ.AcceptChanges();
             }
             categ.EndEdit();
         }

@@ -10,10 +10,10 @@ namespace Secretary
             // and return without prompting.
             var age_current = GetVersion(row, Квалификация.ВозрастColumn.ColumnName, System.Data.DataRowVersion.Original);
             var age_proposed = GetVersion(row, Квалификация.ВозрастColumn.ColumnName, System.Data.DataRowVersion.Current);
-            var qualif_min_current = GetVersion(row, Квалификация.МаксColumn.ColumnName, System.Data.DataRowVersion.Original);
-            var qualif_min_proposed = GetVersion(row, Квалификация.МаксColumn.ColumnName, System.Data.DataRowVersion.Current);
-            var qualif_count_current = GetVersion(row, Квалификация.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Original);
-            var qualif_count_proposed = GetVersion(row, Квалификация.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Current);
+            var qualif_max_current = GetVersion(row, Квалификация.МаксColumn.ColumnName, System.Data.DataRowVersion.Original);
+            var qualif_max_proposed = GetVersion(row, Квалификация.МаксColumn.ColumnName, System.Data.DataRowVersion.Current);
+            var three_places_current = GetVersion(row, Квалификация.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Original);
+            var three_places_proposed = GetVersion(row, Квалификация.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Current);
             ВозрастRow[] ages = null;
             // Adding or deleting a qualification affects only the age it belongs to.
             if (cht == ChangingType.Delete || cht == ChangingType.Add) {
@@ -25,10 +25,10 @@ namespace Secretary
                 // yield one or zero rows.
                 if ((int)age_current != (int)age_proposed) {
                     ages = Возраст.Where(q => q.RowState != System.Data.DataRowState.Deleted && (q.id == (int)age_current || q.id == (int)age_proposed)).ToArray();
-                } else if ((int)qualif_min_current != (int)qualif_min_proposed) {
+                } else if ((int)qualif_max_current != (int)qualif_max_proposed) {
                     КвалификацияRow qualif = (КвалификацияRow)row;
                     ages = new[] { qualif.ВозрастRow };
-                } else if ((bool)qualif_count_current != (bool)qualif_count_proposed) {
+                } else if ((bool)three_places_current != (bool)three_places_proposed) {
                     КвалификацияRow qualif = (КвалификацияRow)row;
                     // The started-bout check runs before the clearing prompt, so the user is never
                     // asked to clear a draw that cannot be removed.
@@ -130,10 +130,10 @@ namespace Secretary
             var dr = System.Windows.Forms.DialogResult.OK;
             var gender_current= GetVersion(row, ВозрастТ.ПолColumn.ColumnName, System.Data.DataRowVersion.Original);
             var gender_proposed = GetVersion(row, ВозрастТ.ПолColumn.ColumnName, System.Data.DataRowVersion.Current);
-            var qualif_min_current = GetVersion(row, ВозрастТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Original);
-            var qualif_min_proposed = GetVersion(row, ВозрастТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Current);
-            var qualif_count_current = GetVersion(row, ВозрастТ.КвалификацияМинColumn.ColumnName, System.Data.DataRowVersion.Original);
-            var qualif_count_proposed = GetVersion(row, ВозрастТ.КвалификацияМинColumn.ColumnName, System.Data.DataRowVersion.Current);
+            var age_max_current = GetVersion(row, ВозрастТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Original);
+            var age_max_proposed = GetVersion(row, ВозрастТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Current);
+            var qualif_min_current = GetVersion(row, ВозрастТ.КвалификацияМинColumn.ColumnName, System.Data.DataRowVersion.Original);
+            var qualif_min_proposed = GetVersion(row, ВозрастТ.КвалификацияМинColumn.ColumnName, System.Data.DataRowVersion.Current);
             ПолRow[] genders = null;
             if (cht == ChangingType.Delete || cht == ChangingType.Add) {
                 ВозрастТRow age = (ВозрастТRow)row;
@@ -141,10 +141,10 @@ namespace Secretary
             } else if (cht == ChangingType.Change) {
                 if ((int)gender_current != (int)gender_proposed) {
                     genders = Пол.Where(q => q.RowState != System.Data.DataRowState.Deleted && (q.id == (int)gender_current || q.id == (int)gender_proposed)).ToArray();
-                } else if ((int)qualif_min_current != (int)qualif_min_proposed) {
+                } else if ((int)age_max_current != (int)age_max_proposed) {
                     ВозрастТRow age = (ВозрастТRow)row;
                     genders = new[] { age.ПолRow };
-                } else if ((int)qualif_count_current != (int)qualif_count_proposed) {
+                } else if ((int)qualif_min_current != (int)qualif_min_proposed) {
                     ВозрастТRow age = (ВозрастТRow)row;
                     cancel = !RequestJereb(new[] { age }, ref dr);
                     if (cancel) return;
@@ -191,10 +191,10 @@ namespace Secretary
             var dr = System.Windows.Forms.DialogResult.OK;
             var age_current = GetVersion(row, КвалификацияТ.ВозрастColumn.ColumnName, System.Data.DataRowVersion.Original);
             var age_proposed = GetVersion(row, КвалификацияТ.ВозрастColumn.ColumnName, System.Data.DataRowVersion.Current);
-            var qualif_min_current = GetVersion(row, КвалификацияТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Original);
-            var qualif_min_proposed = GetVersion(row, КвалификацияТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Current);
-            var qualif_count_current = GetVersion(row, КвалификацияТ.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Original);
-            var qualif_count_proposed = GetVersion(row, КвалификацияТ.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Current);
+            var qualif_max_current = GetVersion(row, КвалификацияТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Original);
+            var qualif_max_proposed = GetVersion(row, КвалификацияТ.МаксColumn.ColumnName, System.Data.DataRowVersion.Current);
+            var three_places_current = GetVersion(row, КвалификацияТ.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Original);
+            var three_places_proposed = GetVersion(row, КвалификацияТ.ТриМестаColumn.ColumnName, System.Data.DataRowVersion.Current);
             ВозрастТRow[] ages = null;
             if (cht == ChangingType.Delete || cht == ChangingType.Add) {
                 КвалификацияТRow qualif = (КвалификацияТRow)row;
@@ -202,10 +202,10 @@ namespace Secretary
             } else if (cht == ChangingType.Change) {
                 if ((int)age_current != (int)age_proposed) {
                     ages = ВозрастТ.Where(q => q.RowState != System.Data.DataRowState.Deleted && (q.id == (int)age_current || q.id == (int)age_proposed)).ToArray();
-                } else if ((int)qualif_min_current != (int)qualif_min_proposed) {
+                } else if ((int)qualif_max_current != (int)qualif_max_proposed) {
                     КвалификацияТRow qualif = (КвалификацияТRow)row;
                     ages = new[] { qualif.ВозрастТRow };
-                } else if ((bool)qualif_count_current != (bool)qualif_count_proposed) {
+                } else if ((bool)three_places_current != (bool)three_places_proposed) {
                     КвалификацияТRow qualif = (КвалификацияТRow)row;
                     cancel = !RequestJereb(new[] { qualif }, ref dr);
                     if (cancel) return;
