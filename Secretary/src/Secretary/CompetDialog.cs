@@ -165,7 +165,7 @@ namespace Secretary
                         // multi-selection are not read.
                         if (bytes.Length > 51200)
                         {
-                            MessageBox.Show(string.Format("Размер файла не должен превышать 50 кБайт!"),
+                            MessageBox.Show("Размер файла не должен превышать 50 кБайт!",
                             Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
@@ -244,17 +244,17 @@ namespace Secretary
                 // Categories are sorted by Макс so the message quotes the lowest bound, e.g.
                 // categories with Макс 10 and 12 and a new minimum of 11 report "less than 10" and
                 // list both names.
-                var cols = DS.Возраст.Where(q => q.RowState != DataRowState.Deleted && q.Макс < val).OrderBy(q=>q.Макс).ToArray();
-                if (cols.Length > 0)
+                var ages = DS.Возраст.Where(q => q.RowState != DataRowState.Deleted && q.Макс < val).OrderBy(q=>q.Макс).ToArray();
+                if (ages.Length > 0)
                 {
                     e.Cancel = true;
                     StringBuilder sb = new StringBuilder();
-                    foreach (var item in cols)
+                    foreach (var item in ages)
                     {
                         if(sb.Length > 0) sb.Append(", ");
                         sb.Append(item.Название);
                     }
-                    SetError((Control)sender, $"Должно быть меньше {cols[0].Макс}.\r\nУдалите возрастные категории {sb.ToString()} и повторите попытку.");
+                    SetError((Control)sender, $"Должно быть меньше {ages[0].Макс}.\r\nУдалите возрастные категории {sb.ToString()} и повторите попытку.");
                 }
                 
             }
@@ -273,17 +273,17 @@ namespace Secretary
                 }
                 // Same rule as for sparring, checked against the patterns age categories in
                 // ВозрастТ.
-                var cols = DS.ВозрастТ.Where(q => q.RowState != DataRowState.Deleted && q.Макс < val).OrderBy(q => q.Макс).ToArray();
-                if (cols.Length > 0)
+                var ages = DS.ВозрастТ.Where(q => q.RowState != DataRowState.Deleted && q.Макс < val).OrderBy(q => q.Макс).ToArray();
+                if (ages.Length > 0)
                 {
                     e.Cancel = true;
                     StringBuilder sb = new StringBuilder();
-                    foreach (var item in cols)
+                    foreach (var item in ages)
                     {
                         if (sb.Length > 0) sb.Append(", ");
                         sb.Append(item.Название);
                     }
-                    SetError((Control)sender, $"Должно быть меньше {cols[0].Макс}.\r\nУдалите возрастные категории {sb.ToString()} и повторите попытку.");
+                    SetError((Control)sender, $"Должно быть меньше {ages[0].Макс}.\r\nУдалите возрастные категории {sb.ToString()} и повторите попытку.");
                 }
 
             }

@@ -30,10 +30,10 @@ namespace Secretary
         /// Stores the parent row before filtering, so ParentRow reflects the row the filter was
         /// built from.
         /// </summary>
-        public void Init(DataSet ds, DataRow pr)
+        public void Init(DataSet ds, DataRow parentRow)
         {
-            _parentRow = pr;
-            Init(ds, GetFilterByParentRow(pr));
+            _parentRow = parentRow;
+            Init(ds, GetFilterByParentRow(parentRow));
         }
 
         public void Init(DataSet ds, string filter)
@@ -53,19 +53,19 @@ namespace Secretary
         /// the parent's key column. Returns an empty filter when the parent has no primary key or
         /// no relation matches.
         /// </summary>
-        private string GetFilterByParentRow(DataRow pr)
+        private string GetFilterByParentRow(DataRow parentRow)
         {
-            if (pr.Table.PrimaryKey.Length > 0)
+            if (parentRow.Table.PrimaryKey.Length > 0)
             {
-                string key_field = pr.Table.PrimaryKey[0].ColumnName;
+                string key_field = parentRow.Table.PrimaryKey[0].ColumnName;
 
-                foreach (DataRelation dr in pr.Table.ChildRelations)
+                foreach (DataRelation childRelation in parentRow.Table.ChildRelations)
                 {
                     // Only the first column of a relation is compared, so composite keys are
                     // matched on their first part alone.
-                    foreach (DataRelation dr1 in DT.ParentRelations)
-                        if (dr1.RelationName == dr.RelationName && dr1.ParentColumns[0].ColumnName == key_field)
-                            return (String.Format("{0}={1}", dr.ChildColumns[0].ColumnName, pr[key_field]));
+                    foreach (DataRelation parentRelation in DT.ParentRelations)
+                        if (parentRelation.RelationName == childRelation.RelationName && parentRelation.ParentColumns[0].ColumnName == key_field)
+                            return (String.Format("{0}={1}", childRelation.ChildColumns[0].ColumnName, parentRow[key_field]));
                 }
 
             } return string.Empty;
@@ -211,19 +211,19 @@ namespace Secretary
         /// </summary>
         private void InitEnabledControls()
         {
-            bool vied = !_viewMode;
+            bool editable = !_viewMode;
 
             if (this.BsDT.List.Count > 0)
             {
-                bAdd.Enabled = tsmiAdd.Enabled = AllowAdd && vied;
-                bEdit.Enabled = tsmiModify.Enabled = AllowModify && vied;
+                bAdd.Enabled = tsmiAdd.Enabled = AllowAdd && editable;
+                bEdit.Enabled = tsmiModify.Enabled = AllowModify && editable;
 
-                bDelete.Enabled = tsmiDelete.Enabled = AllowDel && vied;
+                bDelete.Enabled = tsmiDelete.Enabled = AllowDel && editable;
                 bView.Enabled = tsmiView.Enabled = AllowView;
             }
             else
             {
-                bAdd.Enabled = tsmiAdd.Enabled = AllowAdd && vied;
+                bAdd.Enabled = tsmiAdd.Enabled = AllowAdd && editable;
                 bEdit.Enabled = tsmiModify.Enabled = false;
 
                 bDelete.Enabled = tsmiDelete.Enabled = false;

@@ -12,8 +12,8 @@ namespace Secretary
         private System.Windows.Forms.TextBox tbRegion;
         private System.Windows.Forms.Label label1;
 
-        public RegionDialog(BindingSource bsds, FightersDataSet.РегионыRow or)
-            : base(bsds, or, null)
+        public RegionDialog(BindingSource bsds, FightersDataSet.РегионыRow row)
+            : base(bsds, row, null)
         {
             this.InitializeComponent();
         }
@@ -28,8 +28,8 @@ namespace Secretary
         /// </summary>
         private void tbRegion_Validating(object sender, CancelEventArgs e)
         {
-            TextBox tr = (sender as TextBox);
-            Validate(tr, e);
+            TextBox tb = (sender as TextBox);
+            Validate(tb, e);
             if (!e.Cancel && this.bsDT.List.Count > 0)
             {
                 FightersDataSet.РегионыRow row = (FightersDataSet.РегионыRow)DR;
@@ -42,7 +42,7 @@ namespace Secretary
                     if (drs.Length == 1 && drs[0] != row || drs.Length > 1)
                     {
                         e.Cancel = true;
-                        SetError(tr, "Значение должно быть уникальным.");
+                        SetError(tb, "Значение должно быть уникальным.");
                     }
                 }
                 catch (System.Exception)
