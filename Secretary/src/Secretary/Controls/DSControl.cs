@@ -78,7 +78,7 @@ namespace Secretary.Controls
 		#endregion
 
 		#region ViewModeChange
-		public event ViewModeChangedEvetHandler ViewModeChanged;
+		public event ViewModeChangedEventHandler ViewModeChanged;
 		void OnViewModeChanged(bool vm) {
 			if (ViewModeChanged != null)
 				ViewModeChanged(this, vm);
@@ -91,7 +91,7 @@ namespace Secretary.Controls
 			OnViewModeChanged(vm);
 		}
 
-		public delegate void ViewModeChangedEvetHandler(object sender, bool vm);
+		public delegate void ViewModeChangedEventHandler(object sender, bool vm);
 		#endregion
     }
 }

@@ -13,7 +13,7 @@ namespace Secretary.Panels {
 
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
-			this.tcRegulation1 = new System.Windows.Forms.TabControl();
+			this.tcRegulation = new System.Windows.Forms.TabControl();
 			this.tpAges = new System.Windows.Forms.TabPage();
 			this.agesTable1 = new Secretary.Tables.AgesTable();
 			this.tpQualifications = new System.Windows.Forms.TabPage();
@@ -31,7 +31,7 @@ namespace Secretary.Panels {
 			this.bsWeights = new System.Windows.Forms.BindingSource(this.components);
 			this.bsCategs = new System.Windows.Forms.BindingSource(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.BsDS)).BeginInit();
-			this.tcRegulation1.SuspendLayout();
+			this.tcRegulation.SuspendLayout();
 			this.tpAges.SuspendLayout();
 			this.tpQualifications.SuspendLayout();
 			this.tpWeights.SuspendLayout();
@@ -42,20 +42,20 @@ namespace Secretary.Panels {
 			((System.ComponentModel.ISupportInitialize)(this.bsCategs)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// tcRegulation1
+			// tcRegulation
 			// 
-			this.tcRegulation1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.tcRegulation.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 			| System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.tcRegulation1.Controls.Add(this.tpAges);
-			this.tcRegulation1.Controls.Add(this.tpQualifications);
-			this.tcRegulation1.Controls.Add(this.tpWeights);
-			this.tcRegulation1.Controls.Add(this.tpCategs);
-			this.tcRegulation1.Location = new System.Drawing.Point(0, 0);
-			this.tcRegulation1.Name = "tcRegulation1";
-			this.tcRegulation1.SelectedIndex = 0;
-			this.tcRegulation1.Size = new System.Drawing.Size(538, 272);
-			this.tcRegulation1.TabIndex = 10;
+			this.tcRegulation.Controls.Add(this.tpAges);
+			this.tcRegulation.Controls.Add(this.tpQualifications);
+			this.tcRegulation.Controls.Add(this.tpWeights);
+			this.tcRegulation.Controls.Add(this.tpCategs);
+			this.tcRegulation.Location = new System.Drawing.Point(0, 0);
+			this.tcRegulation.Name = "tcRegulation";
+			this.tcRegulation.SelectedIndex = 0;
+			this.tcRegulation.Size = new System.Drawing.Size(538, 272);
+			this.tcRegulation.TabIndex = 10;
 			// 
 			// tpAges
 			// 
@@ -227,15 +227,15 @@ namespace Secretary.Panels {
 			// SparringPanel
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.Controls.Add(this.tcRegulation1);
+			this.Controls.Add(this.tcRegulation);
 			this.Controls.Add(this.rbGenderFemale);
 			this.Controls.Add(this.rbGenderMale);
 			this.Controls.Add(this.rbGenderAll);
 			this.Name = "SparringPanel";
-			this.ViewModeChanged += new Secretary.Controls.DSControl.ViewModeChangedEvetHandler(this.SparringPanel_ViewModeChanged);
+			this.ViewModeChanged += new Secretary.Controls.DSControl.ViewModeChangedEventHandler(this.SparringPanel_ViewModeChanged);
 			this.Load += new System.EventHandler(this.SparringPanel_Load);
 			((System.ComponentModel.ISupportInitialize)(this.BsDS)).EndInit();
-			this.tcRegulation1.ResumeLayout(false);
+			this.tcRegulation.ResumeLayout(false);
 			this.tpAges.ResumeLayout(false);
 			this.tpQualifications.ResumeLayout(false);
 			this.tpWeights.ResumeLayout(false);
@@ -251,7 +251,7 @@ namespace Secretary.Panels {
 
 		#endregion
 
-		private System.Windows.Forms.TabControl tcRegulation1;
+		private System.Windows.Forms.TabControl tcRegulation;
 		private System.Windows.Forms.TabPage tpAges;
 		private Secretary.Tables.AgesTable agesTable1;
 		private System.Windows.Forms.TabPage tpQualifications;

@@ -12,55 +12,55 @@ namespace Secretary.Panels {
 		/// </summary>
 		public SparringPanel() {
 			InitializeComponent();
-			agesTable1.BsDT.ListChanged += BsDT_ListChanged1;
-			qualifsTable1.BsDT.ListChanged += BsDT_ListChanged2;
-			weightsTable1.BsDT.ListChanged += BsDT_ListChanged3;
-			categsTable1.BsDT.ListChanged += BsDT_ListChanged4;
-			bsAges.ListChanged += BsDT_ListChanged1;
-			bsQualifs.ListChanged += BsDT_ListChanged2;
-			bsWeights.ListChanged += BsDT_ListChanged3;
-			bsCategs.ListChanged += BsDT_ListChanged4;
+			agesTable1.BsDT.ListChanged += Ages_ListChanged;
+			qualifsTable1.BsDT.ListChanged += Qualifs_ListChanged;
+			weightsTable1.BsDT.ListChanged += Weights_ListChanged;
+			categsTable1.BsDT.ListChanged += Categs_ListChanged;
+			bsAges.ListChanged += Ages_ListChanged;
+			bsQualifs.ListChanged += Qualifs_ListChanged;
+			bsWeights.ListChanged += Weights_ListChanged;
+			bsCategs.ListChanged += Categs_ListChanged;
 		}
 		/// <summary>
 		/// Unsubscribes the same handlers that the constructor attached.
 		/// </summary>
 		protected override void OnHandleDestroyed(EventArgs e) {
 			base.OnHandleDestroyed(e);
-			agesTable1.BsDT.ListChanged -= BsDT_ListChanged1;
-			qualifsTable1.BsDT.ListChanged -= BsDT_ListChanged2;
-			weightsTable1.BsDT.ListChanged -= BsDT_ListChanged3;
-			categsTable1.BsDT.ListChanged -= BsDT_ListChanged4;
-			bsAges.ListChanged -= BsDT_ListChanged1;
-			bsQualifs.ListChanged -= BsDT_ListChanged2;
-			bsWeights.ListChanged -= BsDT_ListChanged3;
-			bsCategs.ListChanged -= BsDT_ListChanged4;
+			agesTable1.BsDT.ListChanged -= Ages_ListChanged;
+			qualifsTable1.BsDT.ListChanged -= Qualifs_ListChanged;
+			weightsTable1.BsDT.ListChanged -= Weights_ListChanged;
+			categsTable1.BsDT.ListChanged -= Categs_ListChanged;
+			bsAges.ListChanged -= Ages_ListChanged;
+			bsQualifs.ListChanged -= Qualifs_ListChanged;
+			bsWeights.ListChanged -= Weights_ListChanged;
+			bsCategs.ListChanged -= Categs_ListChanged;
 		}
 		/// <summary>
 		/// Writes the tab caption from the tab's Tag, so Tag must hold the base title. With equal
 		/// counts it shows e.g. "Веса (12)"; when a filter hides rows it shows e.g. "Веса (5 из
 		/// 12)", visible count first, total second.
 		/// </summary>
-		private void ShowTextTabPage(TabPage tp, BindingSource bs, BindingSource bs2) {
-			if (bs.Count == bs2.Count) {
-				tp.Text = string.Format("{0} ({1})", (string)tp.Tag, bs.Count);
+		private void ShowTextTabPage(TabPage tp, BindingSource bsShown, BindingSource bsAll) {
+			if (bsShown.Count == bsAll.Count) {
+				tp.Text = string.Format("{0} ({1})", tp.Tag, bsShown.Count);
 			} else {
-				tp.Text = string.Format("{0} ({1} из {2})", (string)tp.Tag, bs.Count, bs2.Count);
+				tp.Text = string.Format("{0} ({1} из {2})", tp.Tag, bsShown.Count, bsAll.Count);
 			}
 		}
 		/// <summary>
 		/// Raised both by the table's own binding source and by the unfiltered bsCategs, so the
 		/// caption follows either the filter or the data changing.
 		/// </summary>
-		private void BsDT_ListChanged4(object sender, ListChangedEventArgs e) {
+		private void Categs_ListChanged(object sender, ListChangedEventArgs e) {
 			ShowTextTabPage(tpCategs, categsTable1.BsDT, bsCategs); 
 		}
-		private void BsDT_ListChanged3(object sender, ListChangedEventArgs e) {
+		private void Weights_ListChanged(object sender, ListChangedEventArgs e) {
 			ShowTextTabPage(tpWeights, weightsTable1.BsDT, bsWeights); 
 		}
-		private void BsDT_ListChanged2(object sender, ListChangedEventArgs e) {
+		private void Qualifs_ListChanged(object sender, ListChangedEventArgs e) {
 			ShowTextTabPage(tpQualifications, qualifsTable1.BsDT, bsQualifs); 
 		}
-		private void BsDT_ListChanged1(object sender, ListChangedEventArgs e) {
+		private void Ages_ListChanged(object sender, ListChangedEventArgs e) {
 			ShowTextTabPage(tpAges, agesTable1.BsDT, bsAges); 
 		}
 		/// <summary>
@@ -74,10 +74,10 @@ namespace Secretary.Panels {
 				weightsTable1.Init((DataSet)BsDS.DataSource);
 				categsTable1.Init((DataSet)BsDS.DataSource);
 				
-				bsAges.DataSource = (DataSet)BsDS.DataSource;
-				bsQualifs.DataSource = (DataSet)BsDS.DataSource;
-				bsWeights.DataSource = (DataSet)BsDS.DataSource;
-				bsCategs.DataSource = (DataSet)BsDS.DataSource;
+				bsAges.DataSource = BsDS.DataSource;
+				bsQualifs.DataSource = BsDS.DataSource;
+				bsWeights.DataSource = BsDS.DataSource;
+				bsCategs.DataSource = BsDS.DataSource;
 			}
 		}
 		private void SparringPanel_ViewModeChanged(object sender, bool vm) {
@@ -103,25 +103,25 @@ namespace Secretary.Panels {
 				return;
 			}
 			if (rbGenderMale.Checked) { // мужчины
-				var rqa = ds.Возраст.Where(q => q.RowState != DataRowState.Deleted && q.Пол == ds.Пол.Male.id).ToArray();
-				var rqq = ds.Квалификация.Where(q => q.RowState != DataRowState.Deleted && q.ВозрастRow.Пол == ds.Пол.Male.id).ToArray();
-				var rqw = ds.Вес.Where(q => q.RowState != DataRowState.Deleted && q.КвалификацияRow.ВозрастRow.Пол == ds.Пол.Male.id).ToArray();
+				var ages = ds.Возраст.Where(q => q.RowState != DataRowState.Deleted && q.Пол == ds.Пол.Male.id).ToArray();
+				var quals = ds.Квалификация.Where(q => q.RowState != DataRowState.Deleted && q.ВозрастRow.Пол == ds.Пол.Male.id).ToArray();
+				var weights = ds.Вес.Where(q => q.RowState != DataRowState.Deleted && q.КвалификацияRow.ВозрастRow.Пол == ds.Пол.Male.id).ToArray();
 
 				agesTable1.SetFilter(ds.Возраст.GetFilter(new FightersDataSet.ПолRow[] { ds.Пол.Male }));
-				qualifsTable1.SetFilter(ds.Квалификация.GetFilter(rqa));
-				weightsTable1.SetFilter(ds.Вес.GetFilter(rqq));
-				categsTable1.SetFilter(ds.Категории.GetFilter(rqw));
+				qualifsTable1.SetFilter(ds.Квалификация.GetFilter(ages));
+				weightsTable1.SetFilter(ds.Вес.GetFilter(quals));
+				categsTable1.SetFilter(ds.Категории.GetFilter(weights));
 				return;
 			}
 			if (rbGenderFemale.Checked) { // женщины
-				var rqa = ds.Возраст.Where(q => q.RowState != DataRowState.Deleted && q.Пол == ds.Пол.Female.id).ToArray();
-				var rqq = ds.Квалификация.Where(q => q.RowState != DataRowState.Deleted && q.ВозрастRow.Пол == ds.Пол.Female.id).ToArray();
-				var rqw = ds.Вес.Where(q => q.RowState != DataRowState.Deleted && q.КвалификацияRow.ВозрастRow.Пол == ds.Пол.Female.id).ToArray();
+				var ages = ds.Возраст.Where(q => q.RowState != DataRowState.Deleted && q.Пол == ds.Пол.Female.id).ToArray();
+				var quals = ds.Квалификация.Where(q => q.RowState != DataRowState.Deleted && q.ВозрастRow.Пол == ds.Пол.Female.id).ToArray();
+				var weights = ds.Вес.Where(q => q.RowState != DataRowState.Deleted && q.КвалификацияRow.ВозрастRow.Пол == ds.Пол.Female.id).ToArray();
 
 				agesTable1.SetFilter(ds.Возраст.GetFilter(new FightersDataSet.ПолRow[] { ds.Пол.Female }));
-				qualifsTable1.SetFilter(ds.Квалификация.GetFilter(rqa));
-				weightsTable1.SetFilter(ds.Вес.GetFilter(rqq));
-				categsTable1.SetFilter(ds.Категории.GetFilter(rqw));
+				qualifsTable1.SetFilter(ds.Квалификация.GetFilter(ages));
+				weightsTable1.SetFilter(ds.Вес.GetFilter(quals));
+				categsTable1.SetFilter(ds.Категории.GetFilter(weights));
 				return;
 			}
 		}

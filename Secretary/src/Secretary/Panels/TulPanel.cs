@@ -38,26 +38,26 @@ namespace Secretary.Panels
 			// Each table's own binding list and the panel's unfiltered list share one handler.
 			// Either change refreshes the caption, so it stays right after filtering and after
 			// edits.
-			agesTable1.BsDT.ListChanged += new ListChangedEventHandler(BsDT_ListChanged1);
-			qualifsTable1.BsDT.ListChanged += new ListChangedEventHandler(BsDT_ListChanged2);
-			categsTTable1.BsDT.ListChanged += new ListChangedEventHandler(BsDT_ListChanged4);
+			agesTable1.BsDT.ListChanged += new ListChangedEventHandler(Ages_ListChanged);
+			qualifsTable1.BsDT.ListChanged += new ListChangedEventHandler(Qualifs_ListChanged);
+			categsTTable1.BsDT.ListChanged += new ListChangedEventHandler(Categs_ListChanged);
 
-			bsAges.ListChanged += new ListChangedEventHandler(BsDT_ListChanged1);
-			bsQualifs.ListChanged += new ListChangedEventHandler(BsDT_ListChanged2);
-			bsCategs.ListChanged += new ListChangedEventHandler(BsDT_ListChanged4);
+			bsAges.ListChanged += new ListChangedEventHandler(Ages_ListChanged);
+			bsQualifs.ListChanged += new ListChangedEventHandler(Qualifs_ListChanged);
+			bsCategs.ListChanged += new ListChangedEventHandler(Categs_ListChanged);
 		}
 		protected override void OnHandleDestroyed(EventArgs e)
 		{
 			base.OnHandleDestroyed(e);
 			// The handlers are removed here because the table sources can outlive the panel handle
 			// and would otherwise keep calling into it.
-			agesTable1.BsDT.ListChanged -= new ListChangedEventHandler(BsDT_ListChanged1);
-			qualifsTable1.BsDT.ListChanged -= new ListChangedEventHandler(BsDT_ListChanged2);
-			categsTTable1.BsDT.ListChanged -= new ListChangedEventHandler(BsDT_ListChanged4);
+			agesTable1.BsDT.ListChanged -= new ListChangedEventHandler(Ages_ListChanged);
+			qualifsTable1.BsDT.ListChanged -= new ListChangedEventHandler(Qualifs_ListChanged);
+			categsTTable1.BsDT.ListChanged -= new ListChangedEventHandler(Categs_ListChanged);
 
-			bsAges.ListChanged -= new ListChangedEventHandler(BsDT_ListChanged1);
-			bsQualifs.ListChanged -= new ListChangedEventHandler(BsDT_ListChanged2);
-			bsCategs.ListChanged -= new ListChangedEventHandler(BsDT_ListChanged4);
+			bsAges.ListChanged -= new ListChangedEventHandler(Ages_ListChanged);
+			bsQualifs.ListChanged -= new ListChangedEventHandler(Qualifs_ListChanged);
+			bsCategs.ListChanged -= new ListChangedEventHandler(Categs_ListChanged);
 		}
 		#endregion
 
@@ -66,21 +66,21 @@ namespace Secretary.Panels
 		/// visible gives "Возрасты (4 из 10)", while equal counts give "Возрасты (10)". The tab Tag
 		/// holds the base caption, so Text can be rebuilt each time.
 		/// </summary>
-		void ShowTextTabPage(TabPage tp, BindingSource bs, BindingSource bs2) {
-			if (bs.Count == bs2.Count) {
-				tp.Text = string.Format("{0} ({1})", tp.Tag, bs.Count);
+		void ShowTextTabPage(TabPage tp, BindingSource bsShown, BindingSource bsAll) {
+			if (bsShown.Count == bsAll.Count) {
+				tp.Text = string.Format("{0} ({1})", tp.Tag, bsShown.Count);
 			} else {
-				tp.Text = string.Format("{0} ({1} из {2})", tp.Tag, bs.Count, bs2.Count);
+				tp.Text = string.Format("{0} ({1} из {2})", tp.Tag, bsShown.Count, bsAll.Count);
 			}
 		}
-		void BsDT_ListChanged4(object sender, ListChangedEventArgs e) {
+		void Categs_ListChanged(object sender, ListChangedEventArgs e) {
 			// Whichever list fired, the table's own (filtered) list is compared with the unfiltered one.
 			ShowTextTabPage(tpCategs, categsTTable1.BsDT, bsCategs);
 		}
-		void BsDT_ListChanged2(object sender, ListChangedEventArgs e) {
+		void Qualifs_ListChanged(object sender, ListChangedEventArgs e) {
 			ShowTextTabPage(tpQualifications, qualifsTable1.BsDT, bsQualifs);
 		}
-		void BsDT_ListChanged1(object sender, ListChangedEventArgs e) {
+		void Ages_ListChanged(object sender, ListChangedEventArgs e) {
 			ShowTextTabPage(tpAges, agesTable1.BsDT, bsAges);
 		}
 
@@ -328,7 +328,7 @@ namespace Secretary.Panels
 			this.Controls.Add(this.rbGenderAll);
 			this.Controls.Add(this.tcRegulation);
 			this.Name = "TulPanel";
-			this.ViewModeChanged += new Secretary.Controls.DSControl.ViewModeChangedEvetHandler(this.TulPanel_ViewModeChanged);
+			this.ViewModeChanged += new Secretary.Controls.DSControl.ViewModeChangedEventHandler(this.TulPanel_ViewModeChanged);
 			this.Load += new System.EventHandler(this.TulPanel_Load);
 			((System.ComponentModel.ISupportInitialize)(this.BsDS)).EndInit();
 			this.tcRegulation.ResumeLayout(false);

@@ -34,14 +34,14 @@ namespace Secretary.Views
         public void InitChanged(DataSet ds)
         {
             categComposeTable1.Init(ds, ((FightersDataSet)ds).Участники.GetFilterChangedSparring());
-            bsListChangedEventHandler = new ListChangedEventHandler(BsFighters_ListChanged1);
+            bsListChangedEventHandler = new ListChangedEventHandler(ReapplyChangedFilter);
             bsFighters.ListChanged += bsListChangedEventHandler;
         }
         /// <summary>
         /// Reapplies the filter on every change to the Участники list, so the grid follows edits to
         /// competitors.
         /// </summary>
-        private void BsFighters_ListChanged1(object sender, ListChangedEventArgs e)
+        private void ReapplyChangedFilter(object sender, ListChangedEventArgs e)
         {
             FightersDataSet ds = (FightersDataSet)categComposeTable1.BsDS.DataSource;
             categComposeTable1.SetFilter(ds.Участники.GetFilterChangedSparring());
@@ -49,13 +49,13 @@ namespace Secretary.Views
         public void InitWithoutPair(DataSet ds)
         {
             categComposeTable1.Init(ds, ((FightersDataSet)ds).Участники.GetFilterWithoutPairSparring());
-            bsListChangedEventHandler = new ListChangedEventHandler(BsFighters_ListChanged2);
+            bsListChangedEventHandler = new ListChangedEventHandler(ReapplyWithoutPairFilter);
             bsFighters.ListChanged += bsListChangedEventHandler;
         }
         /// <summary>
         /// Same as above, using the without-pair filter that InitWithoutPair set.
         /// </summary>
-        private void BsFighters_ListChanged2(object sender, ListChangedEventArgs e)
+        private void ReapplyWithoutPairFilter(object sender, ListChangedEventArgs e)
         {
             FightersDataSet ds = (FightersDataSet)categComposeTable1.BsDS.DataSource;
             categComposeTable1.SetFilter(ds.Участники.GetFilterWithoutPairSparring());
